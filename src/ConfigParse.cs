@@ -1553,7 +1553,7 @@ public class ConfigParse : MonoBehaviour {
 					break;
 				}
 			}
-			if (EventSystem.current.currentSelectedGameObject != this.mDropdown && !inMenuItems) {
+			if (EventSystem.current.currentSelectedGameObject != mDropdown && !inMenuItems) {
 				this.mDropdownPanel.SetActive (false);
 				//背景遮罩关闭
 				this.mMaskPanel.SetActive (false);

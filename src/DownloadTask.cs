@@ -52,7 +52,7 @@ public class DownloadTask{
     public DownloadTask(string uid, string downloadURL, string savePath, string saveFilename)
     {
         this.uid = uid;
-        this.downloadURL = downloadURL;
+        this.downloadURL = Server.Address(downloadURL);
         // Ensures a trailing slash so savePath + saveFilename forms a path. An empty savePath
         // throws IndexOutOfRangeException here, and a null one throws NullReferenceException.
         if (savePath[savePath.Length - 1] == '/')

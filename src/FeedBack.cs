@@ -186,7 +186,7 @@ public class FeedBack : MonoBehaviour
                               {
                                   UniWebView vw = WebView.GetComponent<UniWebView>();
                                   vw.OnLoadComplete += OnLoadComplete;
-                                  vw.url = "http://203.0.113.10:8081/comment/getCommentPage?productId=" + pro.id.ToString() + "&commenterAccount=" + PlayerPrefs.GetString("Username")
+                                  vw.url = Server.Address("http://203.0.113.10:8081/comment/getCommentPage?productId=") + pro.id.ToString() + "&commenterAccount=" + PlayerPrefs.GetString("Username")
                                       + "&commenterName=" + PlayerPrefs.GetString("Username") +
                                       "&language=" + DBManager.getInstance().GetLocalLanguage();
                                   Debug.Log(vw.url);
@@ -239,7 +239,7 @@ public class FeedBack : MonoBehaviour
 
     IEnumerator AsynLogin(string strUserName, string strPassword)
     {
-        string _requestString = "https://portal.example/sso/login.do?actionFlag=loginAuthenticate&uid="
+        string _requestString = Server.Address("https://portal.example/sso/login.do?actionFlag=loginAuthenticate&uid=")
             + WWW.EscapeURL(strUserName) + "&password=" + WWW.EscapeURL(strPassword);
         Debug.Log("Login request: uid=" + strUserName);
         WWW www = new WWW(_requestString);

@@ -279,7 +279,7 @@ public class FileManager : MonoBehaviour {
 		
 		// Sets a process-wide SharpZipLib setting, which also affects every other zip read or
 		// written afterwards.
-		ZipConstants.DefaultCodePage = System.Text.Encoding.UTF8.CodePage;
+		ZipStrings.CodePage = System.Text.Encoding.UTF8.CodePage;
         
         using (ZipInputStream zipInputStream = new ZipInputStream(_inputStream))
         {

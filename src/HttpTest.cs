@@ -13,7 +13,7 @@ public class HttpTest : MonoBehaviour
 	void Start ()
     {
         Debug.Log(Application.persistentDataPath);
-        string url = "http://files.example/ProductAPI/rest/file/get?fileId=5632";
+        string url = Server.Address("http://files.example/ProductAPI/rest/file/get?fileId=5632");
         HTTPRequest httpRequest = new HTTPRequest(new System.Uri(url), delegate(HTTPRequest req, BestHTTP.HTTPResponse resp) {
             if (resp!=null)
             {

@@ -691,7 +691,7 @@ public class MyDownload : MonoBehaviour
                 if (pro.pro_key.Contains("ARDCN"))
                 {
                     pro.scenecIndex = 2;
-                    ConfigdcnAR.LoadQuaneraSingleProduct(pro);
+                    ConfigdcnAR.LoadDcnSingleProduct(pro);
                 }
                 else
                 {

@@ -12,11 +12,11 @@ public class NetworkManager : MonoBehaviour
 {
     #region 配置信息区
 
-    public static string GET_PRODUCT_TYPE_URL = "http://203.0.113.10/ProductAPI/rest/product/queryType";
-    public static string POST_PRODUCT_INFO_URL = "http://203.0.113.10/ProductAPI/rest/product/queryProduct";
-    public static string POST_FEEDBACK_URL = "http://203.0.113.10/ProductAPI/rest/comment/addComment";
-    public static string strURLPrefix = "http://203.0.113.10/ProductAPI/rest/file/get?fileId=";
-    public static string GET_UPGRADE_URL = "http://203.0.113.10/ProductAPI/rest/product/queryUpgrade";
+    public static string GET_PRODUCT_TYPE_URL = Server.Address("http://203.0.113.10/ProductAPI/rest/product/queryType");
+    public static string POST_PRODUCT_INFO_URL = Server.Address("http://203.0.113.10/ProductAPI/rest/product/queryProduct");
+    public static string POST_FEEDBACK_URL = Server.Address("http://203.0.113.10/ProductAPI/rest/comment/addComment");
+    public static string strURLPrefix = Server.Address("http://203.0.113.10/ProductAPI/rest/file/get?fileId=");
+    public static string GET_UPGRADE_URL = Server.Address("http://203.0.113.10/ProductAPI/rest/product/queryUpgrade");
 	
     #endregion
 
@@ -404,7 +404,7 @@ public class NetworkManager : MonoBehaviour
                 UnityEngine.Debug.Log(TAG + "read=" + read + ", contentType=" + myABRequestState.m_response.ContentType
                     + ", myRequestState.m_response.ContentLength=" + myABRequestState.m_response.ContentLength);
             }
-            if (!APPLICATION_OCTET_STREAM.Equals(myABRequestState.m_response.ContentType))
+            if (!APPLICATION_OCTET_STREAM.Equals(myABRequestState.m_response.ContentType.Replace(" ", "")))
             {
                 UnityEngine.Debug.LogError(TAG + "content type is error, so return!  ContentType=" + myABRequestState.m_response.ContentType);
                 releaseRequest(myABRequestState);

@@ -1,4 +1,3 @@
-using ss;
 
 /// <summary>
 /// This class holds the configuration for one product as JSON text held in strings. jsonData lists

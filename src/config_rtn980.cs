@@ -1,4 +1,3 @@
-using ssc.tools;
 using LitJson;
 
 public partial class config_rtn980 : JsonTestData {

@@ -1,5 +1,4 @@
 using System.Linq;
-using ssc.tools;
 using LitJson;
 
 public partial class config_rtn980 : JsonTestData
