@@ -53,6 +53,8 @@ public static class App
                 case "--scene": FirstScene = value; break;
                 case "--config": Config = value; break;
                 case "--streaming": Application.streamingAssetsPath = Path.GetFullPath(value); break;
+                case "--camera": HostSettings.CameraPermission = value != "off"; break;
+                case "--network": HostSettings.NetworkOn = value != "off"; break;
             }
         }
         Directory.CreateDirectory(Application.persistentDataPath);
@@ -64,6 +66,10 @@ public static class App
         // The image targets of the tracker's database: the names VumarkScanHandler maps.
         foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(VuforiaJson.vusonData, @"'([^']+)'\s*:"))
             Vuforia.VuforiaHost.AddImageTarget(m.Groups[1].Value);
+        // Another first scene finds the app as launch leaves it: the database path set (the data folder of an earlier run).
+        if (FirstScene != "launch")
+            typeof(launch).GetField("persistentDataPath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .SetValue(null, Application.persistentDataPath);
         SceneManager.LoadScene(FirstScene);
         Frames(1);
     }
@@ -82,11 +88,12 @@ public static class App
 
     public static void Wait(float seconds) { Frames((int)Math.Ceiling(seconds / Time.step)); }
 
-    /// <summary>The active object at a full path, or the one whose path ends with it.</summary>
+    /// <summary>The active object at a full path, or the one whose path ends with it, or the one whose Text reads it, padding aside (a tab or menu item among clones).</summary>
     public static GameObject Lookup(string path)
     {
         GameObject[] all = World.AllObjects().Where(g => g.activeInHierarchy).ToArray();
-        return all.FirstOrDefault(g => PathOf(g) == path) ?? all.FirstOrDefault(g => PathOf(g).EndsWith("/" + path));
+        return all.FirstOrDefault(g => PathOf(g) == path) ?? all.FirstOrDefault(g => PathOf(g).EndsWith("/" + path))
+            ?? all.FirstOrDefault(g => g.GetComponents<Text>().Any(t => t.text.Trim() == path));
     }
 
     public static string PathOf(GameObject go)
@@ -117,8 +124,20 @@ public static class App
                 else HostPointer.SetToggle(target, value == "on");
                 break;
             case "key": Input.HostQueueKey(Enum.Parse<KeyCode>(rest)); break;
-            case "drag": Input.HostQueueDrag(float.Parse(args[0]), float.Parse(args[1])); break;
-            case "pinch": Input.HostQueuePinch(float.Parse(args[0])); break;
+            case "drag":
+            case "pinch":
+                // A finger on PATH (drag DX DY [PATH], pinch D [PATH]): it presses there (and drags it), then moves on the screen.
+                int n = w[0] == "drag" ? 2 : 1;
+                Vector2 delta = n == 2 ? new Vector2(float.Parse(args[0]), float.Parse(args[1])) : Vector2.zero;
+                if (args.Length > n)
+                {
+                    GameObject on = Lookup(string.Join(" ", args.Skip(n)));
+                    if (on == null) return "no active object " + string.Join(" ", args.Skip(n)) + "\n";
+                    HostPointer.Drag(on, delta);
+                }
+                if (n == 2) Input.HostQueueDrag(delta.x, delta.y);
+                else Input.HostQueuePinch(float.Parse(args[0]));
+                break;
             case "marker": Vuforia.VuforiaHost.Marker(args[0], args.Length > 1 ? long.Parse(args[1]) : (long?)null); break;
             case "network": HostSettings.NetworkOn = rest == "on"; break;
             case "wait": Wait(float.Parse(rest, System.Globalization.CultureInfo.InvariantCulture)); break;
@@ -147,7 +166,10 @@ public static class App
             if (c is Text t && !string.IsNullOrEmpty(t.text)) sb.Append(" \"").Append(t.text.Replace("\n", "\\n")).Append('"');
             if (c is InputField f) sb.Append(" [input \"").Append(f.text).Append("\"]");
             if (c is Toggle tg) sb.Append(tg.isOn ? " [on]" : " [off]");
+            if (c is Image im && im.sprite != null && im.sprite.texture != null) sb.Append(" [picture ").Append(im.sprite.texture.width).Append('x').Append(im.sprite.texture.height).Append(']');
+            if (c is Image fill && fill.fillAmount < 1f) sb.Append(" [fill ").Append(fill.fillAmount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)).Append(']');
             if (c is UniWebView v && v.Visible && v.LoadedText != null) sb.Append("\n").Append(v.LoadedText);
+            if (c is Reporter r) sb.Append(" [log viewer: ").Append(r.Lines.Count).Append(" lines, drawn ").Append(r.DrawCount).Append(" times]");
         }
         sb.Append('\n');
         foreach (Transform child in go.transform)

@@ -1872,7 +1872,7 @@ public class ConfigParse : MonoBehaviour {
 			mLoadNotifier.bStopDownload = true;
 		}
 		if (singleProductInfo.pro_key.Contains("ARDCN") || singleProductInfo.scenecIndex == 2) {
-			UnityEngine.SceneManagement.SceneManager.LoadScene ("QuaneraSingleProduct");
+			UnityEngine.SceneManagement.SceneManager.LoadScene ("DcnSingleProduct");
 
 			Screen.orientation = ScreenOrientation.LandscapeLeft;
 		} else {

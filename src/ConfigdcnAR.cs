@@ -2398,10 +2398,10 @@ public class ConfigdcnAR : MonoBehaviour
 
     private void showNetworkError()
     {
-        if (GameObject.Find("LoadAnimation/Load/Canvas/panel:neterror"))
+        if (GameObject.Find("LoadAnimation/Load/UIRoot/Canvas/panel:neterror"))
         {
             GameObject obj =
-                GameObject.Find("LoadAnimation/Load/Canvas/panel:neterror");
+                GameObject.Find("LoadAnimation/Load/UIRoot/Canvas/panel:neterror");
             obj.SetActive(true);
         }
     }

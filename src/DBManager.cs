@@ -95,7 +95,7 @@ public class DBManager
         int roleType = GetRoleType();
         List<ProductInfo> productsLists = new List<ProductInfo>();
         SQLiteHelper _sqliteDB = getSqliteDB();
-        SqliteDataReader reader = _sqliteDB.ExecuteQuery("SELECT * FROM " + TableName.ProInfoTableName + " WHERE (pro_name LIKE '%" + EscapeSql(proStr) + "%' " + 
+        SqliteDataReader reader = _sqliteDB.ExecuteQuery("SELECT * FROM " + TableName.ProInfoTableName + " WHERE (pro_name LIKE '%" + EscapeSql(proStr) + "%' escape '/' " + 
             "OR series LIKE '%" + EscapeSql(proStr) + "%'" + "  escape '/') AND language = '" + language + "' AND status = 1 AND (role = '" + roleType + "'OR role = 3) ORDER BY id ASC");
         productsLists = GetProInfoListByReader(reader);
         return productsLists;

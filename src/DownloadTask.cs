@@ -5,7 +5,7 @@ using BestHTTP;
 using UnityEngine;
 
 /// <summary>
-/// One queued download. State goes Waiting, then Downloading, then Finished, and drops back to
+/// One queued download. State goes Waiting, then Start, Downloading, Finished, and drops back to
 /// Waiting on Stop.
 /// </summary>
 public class DownloadTask{
@@ -73,6 +73,9 @@ public class DownloadTask{
         */
     public void Start()
     {
+        // Listeners hear Start first (MyDownload resets the row's bar on it).
+        state = DownloadState.Start;
+        HandleCallback();
         // Set before Send so IsStartDownloading is already true and StartDownload will not start
         // this task a second time.
         state = DownloadState.Downloading;

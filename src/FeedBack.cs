@@ -168,7 +168,7 @@ public class FeedBack : MonoBehaviour
                     SendContent["commentContent"] = InputFeedback.GetComponent<InputField>().text;
                     SendContent["commentTime"] = DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss");
                     NetworkManager.CreateInstance().PostFeedback(
-                        SendContent.ToJson(), NetworkManager.GET_PRODUCT_TYPE_URL,
+                        SendContent.ToJson(), NetworkManager.POST_FEEDBACK_URL,
                         (bool bQuerySuccess, string strJson) =>
                       {
                           if (!bQuerySuccess)
@@ -272,7 +272,6 @@ public class FeedBack : MonoBehaviour
     void LoginFail()
     {
         BtnLogin.GetComponent<Button>().interactable = true;
-        PanelInputFeedback.SetActive(true);
         TextError.SetActive(true);
     }
 

@@ -440,7 +440,7 @@ public class FileManager : MonoBehaviour {
               
                 foreach (FileInfo file in files)
                 {
-                    path = checkLanguageToPath(pro.language, file);
+                    path = file.Name.Contains("unity3d") ? file.FullName : string.Empty;
                     if (File.Exists(path))
                     {
 						File.Delete(path);

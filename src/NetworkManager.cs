@@ -458,8 +458,8 @@ public class NetworkManager : MonoBehaviour
                 {
                     File.Delete(FileManager.CreateInstance().GetAbsulatePath(myABRequestState.strPath));
                 }
-                myABRequestState.notifier.lTotalLength = myABRequestState.m_response.ContentLength;
-                myABRequestState.notifier.lFinishedLength = myABRequestState.m_response.ContentLength;
+                // The response is closed by now; the total was taken from it while reading.
+                myABRequestState.notifier.lFinishedLength = myABRequestState.notifier.lTotalLength;
                 if (null != myABRequestState.Listener)
                 {
                     myABRequestState.Listener(ref myABRequestState.notifier);

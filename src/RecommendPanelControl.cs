@@ -107,6 +107,7 @@ public class RecommendPanelControl : MonoBehaviour
     {
 		RecntBrowsehandle();
         Myfollowhandle();
+        Hothandle();
         RecalculateLayout ();
     }
 	

@@ -160,8 +160,8 @@ public class Role : MonoBehaviour {
     }
 
     public void ShowRoleText(){
-		GameObject Text = GameObject.Find("panel:sets/panel:set/changePlayer/qiyewangText").gameObject;
-		GameObject Text2 = GameObject.Find("panel:sets/panel:set/changePlayer/yuyingshangText").gameObject;
+		GameObject Text = GameObject.Find("panel:sets/panel:set/changePlayer").transform.Find("qiyewangText").gameObject;
+		GameObject Text2 = GameObject.Find("panel:sets/panel:set/changePlayer").transform.Find("yuyingshangText").gameObject;
 		Text.SetActive (false);
 		Text2.SetActive (false);
 		int role = DBManager.getInstance().GetRoleType();

@@ -252,14 +252,9 @@ public class SearchPanel : MonoBehaviour {
             return;
         }
 
-        // Underscore is a LIKE wildcard; prefixing it with "/" is meant for a LIKE escape
-        // character of "/" in the query. The escaped text is also what gets stored in history.
-        if (strText.Contains ("_")) {
-            strText = strText.Replace ("_", "/_");
-            print (strText);
-        }
-        
-        List<ProductInfo> listProducts = DBManager.getInstance().GetProductsLikeNameAndSeries(strText);
+        // Underscore is a LIKE wildcard; prefixing it with "/" escapes it for the query's LIKE
+        // escape character "/". History keeps the text as typed.
+        List<ProductInfo> listProducts = DBManager.getInstance().GetProductsLikeNameAndSeries(strText.Replace ("_", "/_"));
 
         DBManager.getInstance().AddSearchRecord(strText);
         foreach(ProductInfo p in listProducts)
@@ -267,8 +262,6 @@ public class SearchPanel : MonoBehaviour {
             MapSearchResult[p] = InitProCell(p);
         }
 
-        // The button shows the raw input, but it is keyed by the escaped text; for input with "_",
-        // the label and the stored record differ.
         GameObject obj = InitHisItem(Inputfield.GetComponent<InputField>().text);
 
         // Drops an existing button for the same term so the new one at the top is the only copy.
@@ -282,6 +275,7 @@ public class SearchPanel : MonoBehaviour {
         HisPanel.SetActive(false);
         ProsListView.SetActive(true);
         RemiderView.SetActive(false);
+        NoResults.SetActive(listProducts.Count == 0);
         CancelInvoke("RefeshReminder");
 
     }

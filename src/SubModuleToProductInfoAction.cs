@@ -542,9 +542,8 @@ public class SubModuleToProductInfoAction
 			Animator animator = mUIView.getModel ().transform.Find (mAnimationPath [0]).GetComponent<Animator> ();
 			animator.Play (mAnimationName[0]);
 		} else if (mAnimationPath.Length == 2) {
-			// With two paths, the second plays at once and the first is started 0.5 s later
-			// through a call on mUIView.
-			mUIView.Invoke("secondAnimation",0.5f);
+			// With two paths, the second plays at once and the first is started 0.5 s later.
+			DOVirtual.DelayedCall(0.5f, secondAnimation);
 			Animator animator = mUIView.getModel ().transform.Find (mAnimationPath [1]).GetComponent<Animator> ();
 			animator.Play (mAnimationName[1]);
 		}

@@ -131,7 +131,7 @@ can be combined with the data center
 switches to deliver a one-stop cloud
 data center network solution.',
 
-'mVideoName': ['main_en.mp4','lease_en.mp4','internet_en.mp4','Integrated_en.mp4'],
+'mVideoName': ['main_en.mp4','lease_en.mp4','internet_en.mp4','Integrated_en.mp4','insight_en.mp4'],
 
             'mDropDownName':['Solution Introduction', 'Typical Scenario', 'Related Product'],
 
@@ -197,9 +197,8 @@ data center network solution.',
 
 
     /// <summary>
-    /// Supplies the English override text. The English mVideoName lists 4 files against 5 in the
-    /// Chinese data, and the English block has no mNameVideo list, so a caller that lines lists up
-    /// by index should not assume equal lengths across languages.
+    /// Supplies the English override text. The English block has no mNameVideo list, so a caller
+    /// that lines lists up by index should not assume equal lists across languages.
     /// </summary>
     public override string getLanguageText()
     {

@@ -257,9 +257,9 @@ public class launch : MonoBehaviour
 
     void Update()
     {
-        // && binds tighter than ||, so this reads (ready && !bStart) || bOverTime. The timer path
-        // ignores bStart. Clearing bOverTime keeps it from firing every frame.
-        if (mDBReady.IsDBReady() && !bStart || bOverTime)
+        // Whichever comes first, the database reporting ready or the timer, moves on once: this
+        // object is kept across the scene change, so bStart stops the later one loading it again.
+        if ((mDBReady.IsDBReady() || bOverTime) && !bStart)
         {
             bStart = true;
             bOverTime = false;

@@ -232,14 +232,14 @@ namespace UnityEngine
             foreach (MonoBehaviour mb in list) Wake(mb);
         }
 
-        internal static Component AddComponent(GameObject go, Type type, Component template)
+        internal static Component AddComponent(GameObject go, Type type, Component template, bool byScript = false)
         {
             if (type == typeof(Transform) || type == typeof(RectTransform)) return go.transform;
             var c = (Component)Activator.CreateInstance(type, true);
             c.owner = go;
             go.components.Add(c);
             if (template == null && loading > 0) pendingFill.Add(c);
-            else if (template == null) FillSceneFields(c);
+            else if (template == null) FillSceneFields(c, byScript);
             if (c is MonoBehaviour mb)
             {
                 behaviours.Add(mb);
@@ -251,8 +251,8 @@ namespace UnityEngine
 
         static readonly Stack<Type> filling = new Stack<Type>();
 
-        /// <summary>What the Inspector would hold: empty arrays, lists and strings, and a blank child for an unset object field.</summary>
-        static void FillSceneFields(Component c)
+        /// <summary>What the Inspector would hold: empty arrays, lists and strings, a font, and a blank child for an unset object field.</summary>
+        static void FillSceneFields(Component c, bool byScript = false)
         {
             if (c.GetType().Assembly == typeof(World).Assembly && !(c is MonoBehaviour)) return;
             filling.Push(c.GetType());
@@ -265,6 +265,9 @@ namespace UnityEngine
                     if (t == typeof(string)) f.SetValue(c, "");
                     else if (t.IsArray) f.SetValue(c, Array.CreateInstance(t.GetElementType(), 0));
                     else if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) f.SetValue(c, Activator.CreateInstance(t));
+                    else if (t == typeof(Font)) f.SetValue(c, new Font());
+                    // A script's own AddComponent leaves its object fields empty, as the engine does.
+                    else if (byScript) continue;
                     else if (t == typeof(GameObject))
                     {
                         f.SetValue(c, c.transform.Find(f.Name).gameObject);
@@ -492,9 +495,15 @@ namespace UnityEngine
             Time.BeginFrame();
             Input.NextFrame();
             Engine.RunPosted();
-            MonoBehaviour[] live = LiveBehaviours().ToArray();
-            foreach (MonoBehaviour mb in live)
-                if (Runs(mb) && !mb.started) { mb.started = true; mb.CallMessage("Start"); }
+            MonoBehaviour[] live = LiveBehaviours().ToArray(), added = live;
+            // A script added during a Start starts in the same pass, before any Update.
+            while (added.Length > 0)
+            {
+                foreach (MonoBehaviour mb in added)
+                    if (Runs(mb) && !mb.started) { mb.started = true; mb.CallMessage("Start"); }
+                added = LiveBehaviours().Except(live).ToArray();
+                live = live.Concat(added).ToArray();
+            }
             foreach (MonoBehaviour mb in live)
                 if (Runs(mb) && mb.started) mb.CallMessage("Update");
             foreach (MonoBehaviour mb in live)

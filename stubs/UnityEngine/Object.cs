@@ -215,7 +215,7 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 
-        public Component AddComponent(Type type) { return World.AddComponent(this, type, null); }
+        public Component AddComponent(Type type) { return World.AddComponent(this, type, null, true); }
 
         public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
 
@@ -225,7 +225,7 @@ namespace UnityEngine
             if (found != null || isAsset && destroyed) return found;
             if (!typeof(Component).IsAssignableFrom(type) || type.IsAbstract || type.IsInterface) return null;
             // The scene would have held it: a missing component comes into being as a placeholder.
-            return AddComponent(type);
+            return World.AddComponent(this, type, null);
         }
 
         public Component GetComponent(string type)

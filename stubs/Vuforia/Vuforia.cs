@@ -20,7 +20,8 @@ namespace Vuforia
         internal string trackableName;
         Status status = Status.NOT_FOUND;
 
-        public string TrackableName { get { return trackableName; } }
+        /// <summary>A target placed in a scene is named by its object.</summary>
+        public string TrackableName { get { return trackableName ?? gameObject.name; } }
 
         public void RegisterTrackableEventHandler(ITrackableEventHandler handler)
         {
@@ -76,13 +77,15 @@ namespace Vuforia
         readonly Dictionary<string, TrackableBehaviour> trackables = new Dictionary<string, TrackableBehaviour>();
         readonly VuMarkManager vuMarks = new VuMarkManager();
 
-        /// <summary>The known targets, each on an object of its name, made again if a scene load destroyed it.</summary>
+        /// <summary>The known targets: the one a scene holds, else one made on an object of its name (again if a scene load destroyed it).</summary>
         public IEnumerable<TrackableBehaviour> GetTrackableBehaviours()
         {
             var list = new List<TrackableBehaviour>();
             foreach (string name in VuforiaHost.imageTargets.Concat(new[] { VuforiaHost.VuMarkName }))
             {
                 if (!trackables.TryGetValue(name, out TrackableBehaviour tb) || tb == null)
+                    tb = trackables[name] = UnityEngine.Object.FindObjectsOfType<TrackableBehaviour>().FirstOrDefault(t => t.TrackableName == name);
+                if (tb == null)
                 {
                     tb = new GameObject(name).AddComponent<ImageTargetBehaviour>();
                     tb.trackableName = name;

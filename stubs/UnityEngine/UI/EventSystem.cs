@@ -216,9 +216,15 @@ namespace UnityEngine.EventSystems
             return true;
         }
 
-        /// <summary>Taps the input field, types the text (onValueChanged) and closes the keyboard (onEndEdit).</summary>
+        /// <summary>Taps the input field, types the text (onValueChanged) and closes the keyboard (onEndEdit); a slider is slid to the number.</summary>
         public static bool Type(GameObject target, string text)
         {
+            if (target != null && target.GetComponent("Slider") is UI.Slider slider)
+            {
+                if (!Reachable(target) || !slider.IsInteractable()) return false;
+                slider.value = float.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
+                return true;
+            }
             UI.InputField field = target == null ? null : target.GetComponent<UI.InputField>();
             if (!Reachable(target) || !field.IsInteractable()) return false;
             Click(target);

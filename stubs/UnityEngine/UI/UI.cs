@@ -33,7 +33,7 @@ namespace UnityEngine.UI
 
         public string text { get { return m_Text; } set { m_Text = value ?? ""; } }
 
-        public Font font { get; set; }
+        public Font font { get; set; } = new Font();
 
         public int fontSize { get; set; } = 14;
 

@@ -1,0 +1,131 @@
+using Xunit;
+
+/// <summary>
+/// The solution viewer (scene DcnSingleProduct): opened on a built-in config (mode 0, RootNative), and from the
+/// product list with its package downloaded from the content server stand-in (mode 2).
+/// </summary>
+public class DcnViewerTests
+{
+    /// <summary>The viewer opened first on a built-in config, in a data folder the app has run in once.</summary>
+    static string Viewer(string language, string config, string commands)
+    {
+        string data = HostRun.NewData();
+        HostRun.App(data, "wait 0.5", "--language " + language);
+        return HostRun.App(data, "wait 0.2\n" + commands, "--scene DcnSingleProduct --config " + config);
+    }
+
+    /// <summary>From the launch scene to the main screen, then the solution found by search and opened.</summary>
+    const string OpenFromList = "wait 2\ntoggle btnEnterprise on\nclick btnGo\nwait 2\nclick searchButton\ntype InputField Cloud\n"
+        + "click btn:search\nwait 0.5\nclick panel:search/ProductListView/Viewport/Content/ProductDetailInfo(Clone)\n";
+
+    [Fact]
+    public void BuiltInConfigInitShowsTheIntroductionWithTheModelOfTheLanguageAndItsHotspots()
+    {
+        string output = Viewer("English", "config_ardcnEN", "show RootNative\nshow LoadAnimation\nclick btn0\nshow itemBg\nclick btn1\nshow keyPointRoot");
+        Assert.Contains("RootNative\n  Main Camera\n  UICamera\n  3DRoot\n    model_en\n", output);
+        Assert.DoesNotContain("model_zh", output);
+        Assert.Contains("titleText \"CloudFabric Solution: Solution Introduction\"", output);
+        Assert.Contains("moduledesText \"Galvorio CloudFabric Solution is designed", output);
+        Assert.Contains("      productinfoPanel\n        moduledesBg\n", output);
+        Assert.Contains("        keyPointRoot\n          btn0\n          btn1\n      midtouchPanel\n", output);
+        Assert.Contains("LoadAnimation\n", output);
+        Assert.DoesNotContain("  Load\n", output);
+        // Hotspot p1 lists the core switches, a button on those the config shows; p2 the others.
+        Assert.Contains("itemBg\n  Item_en(Clone)\n    Text \"CE12804\"\n    Button\n", output);
+        Assert.Contains("    Text \"CE12804E\"\n  Item_en(Clone)\n", output);
+        Assert.Contains("keyPointRoot\n  btn0\n  btn1\n    keypointClick:Button\n", output);
+    }
+
+    [Fact]
+    public void FromTheListThePackageDownloadsWithProgressThenItsRootIsBuiltAndCollectIsStored()
+    {
+        using (var server = new HostRun.Server())
+        {
+            string data = HostRun.NewData();
+            string output = HostRun.App(data, OpenFromList + "show Panel/progress\nshow Panel/progress\nshow Panel/progress\nshow Panel/progress\n"
+                + "show Panel/progress\nwait 1\nshow Root\nclick collectBtn\nshow collectBtn", "--language English", server.Url);
+            Assert.Contains("load \"Resource package loading:", output);
+            Assert.Contains("Root\n  Main Camera\n  UICamera\n  3DRoot\n    model_en\n", output);
+            Assert.Contains("titleText \"CloudFabric Solution: Solution Introduction\"", output);
+            Assert.Contains("collectBtn\n  click:Image\n", output);
+            Assert.Equal("1|1\n2|1", LaunchTests.Sql(data, "SELECT language, is_attention FROM t_product_info WHERE pro_key = 'ARDCN' ORDER BY language"));
+        }
+    }
+
+    [Fact]
+    public void DownloadWithoutNetworkShowsTheErrorPanelWhoseButtonGoesBackToTheList()
+    {
+        using (var server = new HostRun.Server())
+        {
+            string output = HostRun.App(HostRun.NewData(), OpenFromList.Replace("click panel:search/", "network off\nclick panel:search/")
+                + "wait 0.5\nshow LoadAnimation\nclick panel:neterror/confirmButton\nwait 0.2\nshow panel:search", "--language English", server.Url);
+            Assert.Contains("        panel:neterror\n          confirmButton\n", output);
+            Assert.Contains("Screen.orientation Portrait\nLoaded scene GALVORIO\n", output);
+            Assert.Contains("Text \"Cloud Data Center Solution\"", output);
+        }
+    }
+
+    [Fact]
+    public void ViewMenuShowsScenariosAndRelatedProductsAsTextsOrListsAndTheIntroAgain()
+    {
+        string output = Viewer("ChineseSimplified", "config_ardcnZH", "click dropdownBtn\nclick Toggle1\nshow Canvas\nclick jisuanliandong\n"
+            + "show NetWorkImgPanel\nclick dropdownBtn\nclick Toggle2\nclick Toggle (2)\nshow MenuRelatedproducts\nclick Toggle (5)\n"
+            + "show MenuRelatedproducts\nclick Toggle (5)\nclick Toggle (1)\nshow MenuRelatedproducts\nclick Toggle (1)\n"
+            + "show MenuRelatedproducts\nclick dropdownBtn\nclick Toggle0\nshow Canvas");
+        string[] shows = output.Split("\nMenuRelatedproducts\n");
+        Assert.Equal(5, shows.Length);
+        // Scenarios: the names, the first image and its text; another scenario switches both.
+        Assert.Contains("titleText \"CloudFabric解决方案——典型场景\"", shows[0]);
+        Assert.Contains("    SceneName\n      Text \"机架出租\"\n      Text (1) \"计算联动\"\n      Text (2) \"云网一体化\"\n", shows[0]);
+        Assert.Contains("    TxtAboutPanel \"      网络虚拟化-机架出租场景", shows[0]);
+        Assert.Contains("    NetWorkImgPanel\n      jijiachuzu_cn\n", shows[0]);
+        Assert.DoesNotContain("productinfoPanel", shows[0]);
+        Assert.Contains("NetWorkImgPanel\n  jisuanliandong_cn\n", shows[0]);
+        // Related products: a list of items, a text, and the description with its video button.
+        Assert.Contains("  MenuItem\n    ItemPanel\n      Item(Clone)\n        Btn_CN\n        Text \"CE12804\"\n", shows[1]);
+        Assert.Equal(7, shows[1].Split("Item(Clone)").Length - 1);
+        Assert.Contains("  TextPanel \"       Galvorio CloudEngine 1800V", shows[2]);
+        Assert.DoesNotContain("MenuItem", shows[2]);
+        Assert.StartsWith("  tmoduledesBg \"       华为FabricInsight", shows[3]);
+        Assert.Contains("    tbtnViedeo_cn\n", shows[3]);
+        Assert.DoesNotContain("TextPanel", shows[3]);
+        Assert.DoesNotContain("tmoduledesBg", shows[4].Split("\nCanvas\n")[0]);
+        Assert.DoesNotContain("[on]", shows[4].Split("\nCanvas\n")[0]);
+        string intro = shows[4].Split("\nCanvas\n")[1];
+        Assert.Contains("titleText \"CloudFabric解决方案——方案介绍\"", intro);
+        Assert.Contains("  productinfoPanel\n", intro);
+        Assert.DoesNotContain("MenuRelatedproducts", intro);
+    }
+
+    [Fact]
+    public void VideoPlaysATapPausesItPlayResumesAndTheEndRestoresTheView()
+    {
+        string output = Viewer("English", "config_ardcnEN", "click btnViedeo_en\nwait 0.5\nshow Canvas\nclick videotouchBtn\nwait 3.5\n"
+            + "show videoPlay\nclick playvideoBtn\nwait 3.5\nshow Canvas");
+        string[] shows = output.Split("\nCanvas\n");
+        Assert.Equal(3, shows.Length);
+        Assert.Contains("MediaPlayerCtrl: loaded ", shows[0]);
+        Assert.Contains("/StreamingAssets/main_en.mp4\n", shows[0]);
+        Assert.StartsWith("  videoPlay\n    closevideoBtn\n    VideoManager\n    videotouchBtn\n", shows[1]);
+        Assert.DoesNotContain("topPanel", shows[1]);
+        Assert.Contains("videoPlay\n  playvideoBtn\n", shows[1]);
+        Assert.DoesNotContain("end of", shows[1]);
+        Assert.Contains("MediaPlayerCtrl: end of main_en.mp4", shows[2]);
+        Assert.StartsWith("  topPanel\n", shows[2]);
+        Assert.Contains("  productinfoPanel\n", shows[2]);
+        Assert.DoesNotContain("videoPlay", shows[2]);
+    }
+
+    [Theory]
+    [InlineData("click dropdownBtn\nclick Toggle1\nclick btnViedeo_en\n", "lease_en.mp4")]
+    [InlineData("click dropdownBtn\nclick Toggle1\nclick yunwangyitihua\nclick btnViedeo_en\n", "Integrated_en.mp4")]
+    [InlineData("click dropdownBtn\nclick Toggle2\nclick Toggle (1)\nclick tbtnViedeo_en\n", "insight_en.mp4")]
+    public void EachViewPlaysItsVideoInTheEnglishTextsOfTheChineseConfigAndCloseReturnsToIt(string play, string video)
+    {
+        string output = Viewer("English", "config_ardcnZH", play + "wait 0.2\nclick closevideoBtn\nshow Canvas");
+        Assert.Contains("MediaPlayerCtrl: loaded ", output);
+        Assert.Contains("/StreamingAssets/" + video + "\n", output);
+        Assert.Contains(video.StartsWith("insight") ? "\n  MenuRelatedproducts\n" : "\n  MenuSecne\n", output);
+        Assert.DoesNotContain("videoPlay", output.Split("\nCanvas\n")[1]);
+    }
+}
