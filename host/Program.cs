@@ -170,7 +170,10 @@ public static class App
             if (c is Image fill && fill.fillAmount < 1f) sb.Append(" [fill ").Append(fill.fillAmount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)).Append(']');
             if (c is UniWebView v && v.Visible && v.LoadedText != null) sb.Append("\n").Append(v.LoadedText);
             if (c is Reporter r) sb.Append(" [log viewer: ").Append(r.Lines.Count).Append(" lines, drawn ").Append(r.DrawCount).Append(" times]");
+            if (c is Camera) sb.Append(" [camera at ").Append(go.transform.localPosition).Append(']');
         }
+        // A turned object (a model the finger rotates) shows its angles.
+        if (go.transform.localEulerAngles != Vector3.zero) sb.Append(" [turned ").Append(go.transform.localEulerAngles).Append(']');
         sb.Append('\n');
         foreach (Transform child in go.transform)
             if (child.gameObject.activeSelf) Show(child.gameObject, depth + 1, sb);

@@ -67,7 +67,7 @@ public static class Scenes
         {
             R("Managers", typeof(FileManager)),
             R("Managers", typeof(NetworkManager)),
-            R("UI/MoreProduct", typeof(MoreProduct)),
+            R("MoreProduct", typeof(MoreProduct)),
             R("UI/VideoPlay", typeof(VideoPlayManager), c =>
             {
                 // The meeting video's view, hidden until AlroRex's video button opens it.
@@ -177,7 +177,19 @@ public static class Scenes
             T(H + "myfllowsTitle/myfllowsButton/Text", "0084"), T(H + "myfllowsTitle/myfllowsButton/more", "0083"),
             T(H + "myfllowsTitle/myfllowsaddButton/Text", "0142"), T(H + "myfllows", "0085"), T(H + "hotTitle/Text", "0086"),
             R(C + "panel:search/ProductListView/Viewport/Content/ProductDetailInfo", typeof(ProductInfoCell), Cell),
-            R(C + "panel:search", typeof(SearchPanel)),
+            R(C + "panel:search/ProductListView/Viewport/Content", typeof(GridLayoutGroup)),
+            T(C + "panel:search/panel:his/Text", "0091"),
+            R(C + "panel:search/panel:his/view:hisItem/Viewport/Content/HisItem", typeof(Button), c =>
+            {
+                // The hidden history row template: the search text and its delete button.
+                c.transform.Find("Text").gameObject.AddComponent<Text>();
+                c.transform.Find("Button").gameObject.AddComponent<Button>();
+                c.gameObject.SetActive(false);
+            }),
+            R(C + "panel:search/reminder/Viewport/Content/Button", typeof(Button), c => c.gameObject.SetActive(false)),
+            R(C + "panel:search", typeof(SearchPanel), c => F(c, "Canvas/panel:search/noresult").SetActive(false)),
+            T(C + "panel:search/panel:top/InputField/Placeholder", "0090"),
+            T(C + "panel:search/noresult/Text", "0092"), T(C + "panel:search/noresult/tip", "0093"),
             R(C + "FollowProduct", typeof(MyFollow), c =>
             {
                 ((MyFollow)c).mRoot = c.transform.root.gameObject;
@@ -307,14 +319,15 @@ public static class Scenes
     }
 
     /// <summary>
-    /// The product viewer's root as the scene (RootNative) and a package's prefab hold it: the touch panels take a press
-    /// (selectable), the menu title has its text; the menu list and its item templates, the mask, the auto-play touch
-    /// panel, the marker templates and the on images wait hidden.
+    /// The product viewer's root as the scene (RootNative) and a package's prefab hold it: the 3D camera at the product's
+    /// distance, the touch panels take a press (selectable), the menu title has its text; the menu list and its item
+    /// templates, the mask, the auto-play touch panel, the marker templates and the on images wait hidden.
     /// </summary>
     static void ViewerRoot(Component c)
     {
         const string U = "UIRoot/Canvas/";
         Transform r = c.transform;
+        r.Find("Main Camera").gameObject.AddComponent<Camera>().transform.localPosition = new Vector3(0f, 0f, -4.5f);
         r.Find(U + "midTouch:Panel").gameObject.AddComponent<Button>();
         r.Find(U + "topTouch:Panel").gameObject.AddComponent<Button>();
         r.Find(U + "top:Panel/dropdown:Button/Text").gameObject.AddComponent<Text>();

@@ -11,7 +11,7 @@ public class DcnViewerTests
     {
         string data = HostRun.NewData();
         HostRun.App(data, "wait 0.5", "--language " + language);
-        return HostRun.App(data, "wait 0.2\n" + commands, "--scene DcnSingleProduct --config " + config);
+        string o = HostRun.App(data, "wait 0.2\n" + commands, "--scene DcnSingleProduct --config " + config); System.IO.File.WriteAllText("/tmp/dcn_dbg_" + config + language, o); return o;
     }
 
     /// <summary>From the launch scene to the main screen, then the solution found by search and opened.</summary>

@@ -35,6 +35,19 @@ public class FeedbackTests
     }
 
     [Fact]
+    public void RatedCommentOnAProductFromTheCatalogueIsListedOnItsCommentsPage()
+    {
+        using (var server = new HostRun.Server())
+        {
+            string output = HostRun.App(HostRun.NewData(), "wait 3\ntoggle btnCarrier on\nclick btnGo\nwait 2\n"
+                + "click hotlist/ProductDetailInfo(Clone)\nwait 3\nclick msg:Button\n" + SignIn("Test@123") + "\n"
+                + "type slider:rate 4\ntype InputField Clear labels on the ports\nclick btn:submit\nwait 1\nshow webpagearea", "", server.Url);
+            Assert.Contains("getCommentPage?productId=1001&", output);
+            Assert.Matches(@"webpagearea\n  btn:feedback\n  UniWebViewObject\(Clone\)\n<html>.*\n<li><b>tester</b> ★★★★☆ [-0-9: ]+<p>Clear labels on the ports</p></li>\n</ul>", output);
+        }
+    }
+
+    [Fact]
     public void EmptyFieldsDoNothingAndAFailedSignInShowsTheErrorWithTheCommentInputClosed()
     {
         string data = Installed();

@@ -73,7 +73,7 @@ public class FollowTests
                 + "              Background\n", shows[1]);
             // Unfollowed: its row gone, its leaf back in the tree, still in edit mode.
             string followed = output.Substring(output.IndexOf("\nFollowedView\n"), output.IndexOf("\nUnFollowedView\n") - output.IndexOf("\nFollowedView\n"));
-            Assert.Contains("Label \"MA5671 Enterprise ONU\"\n          Background\n", followed);
+            Assert.Contains("Label \"MA5671 Enterprise ONU\"\n          Background", followed);
             Assert.DoesNotContain("MA5620", followed);
             Assert.Contains("Label \"HG8245H Home Gateway\"\n          Background\n        Leaf(Clone) [off]\n          Label \"MA5620 MDU\"\n", output);
             Assert.Contains("\nBtn:Complete\n  Text \"Finish\"\n", output);
