@@ -68,7 +68,7 @@ public static class Scenes
             R("Managers", typeof(FileManager)),
             R("Managers", typeof(NetworkManager)),
             R("MoreProduct", typeof(MoreProduct)),
-            R("UI/VideoPlay", typeof(VideoPlayManager), c =>
+            R("VideoPlay", typeof(VideoPlayManager), c =>
             {
                 // The meeting video's view, hidden until AlroRex's video button opens it.
                 var v = (VideoPlayManager)c;

@@ -11,7 +11,7 @@ public class DcnViewerTests
     {
         string data = HostRun.NewData();
         HostRun.App(data, "wait 0.5", "--language " + language);
-        string o = HostRun.App(data, "wait 0.2\n" + commands, "--scene DcnSingleProduct --config " + config); System.IO.File.WriteAllText("/tmp/dcn_dbg_" + config + language, o); return o;
+        return HostRun.App(data, "wait 0.2\n" + commands, "--scene DcnSingleProduct --config " + config);
     }
 
     /// <summary>From the launch scene to the main screen, then the solution found by search and opened.</summary>
@@ -22,7 +22,7 @@ public class DcnViewerTests
     public void BuiltInConfigInitShowsTheIntroductionWithTheModelOfTheLanguageAndItsHotspots()
     {
         string output = Viewer("English", "config_ardcnEN", "show RootNative\nshow LoadAnimation\nclick btn0\nshow itemBg\nclick btn1\nshow keyPointRoot");
-        Assert.Contains("RootNative\n  Main Camera\n  UICamera\n  3DRoot\n    model_en\n", output);
+        Assert.Contains("RootNative\n  Main Camera [camera at (0.0, 0.0, -5.0)]\n  UICamera [camera at (0.0, 0.0, 0.0)]\n  3DRoot\n    model_en\n", output);
         Assert.DoesNotContain("model_zh", output);
         Assert.Contains("titleText \"CloudFabric Solution: Solution Introduction\"", output);
         Assert.Contains("moduledesText \"Galvorio CloudFabric Solution is designed", output);
@@ -45,7 +45,7 @@ public class DcnViewerTests
             string output = HostRun.App(data, OpenFromList + "show Panel/progress\nshow Panel/progress\nshow Panel/progress\nshow Panel/progress\n"
                 + "show Panel/progress\nwait 1\nshow Root\nclick collectBtn\nshow collectBtn", "--language English", server.Url);
             Assert.Contains("load \"Resource package loading:", output);
-            Assert.Contains("Root\n  Main Camera\n  UICamera\n  3DRoot\n    model_en\n", output);
+            Assert.Contains("Root\n  Main Camera [camera at (0.0, 0.0, -5.0)]\n  UICamera [camera at (0.0, 0.0, 0.0)]\n  3DRoot\n    model_en\n", output);
             Assert.Contains("titleText \"CloudFabric Solution: Solution Introduction\"", output);
             Assert.Contains("collectBtn\n  click:Image\n", output);
             Assert.Equal("1|1\n2|1", LaunchTests.Sql(data, "SELECT language, is_attention FROM t_product_info WHERE pro_key = 'ARDCN' ORDER BY language"));
@@ -80,7 +80,7 @@ public class DcnViewerTests
         Assert.Contains("    TxtAboutPanel \"      网络虚拟化-机架出租场景", shows[0]);
         Assert.Contains("    NetWorkImgPanel\n      jijiachuzu_cn\n", shows[0]);
         Assert.DoesNotContain("productinfoPanel", shows[0]);
-        Assert.Contains("NetWorkImgPanel\n  jisuanliandong_cn\n", shows[0]);
+        Assert.EndsWith("NetWorkImgPanel\n  jisuanliandong_cn", shows[0]);
         // Related products: a list of items, a text, and the description with its video button.
         Assert.Contains("  MenuItem\n    ItemPanel\n      Item(Clone)\n        Btn_CN\n        Text \"CE12804\"\n", shows[1]);
         Assert.Equal(7, shows[1].Split("Item(Clone)").Length - 1);
@@ -105,12 +105,14 @@ public class DcnViewerTests
         string[] shows = output.Split("\nCanvas\n");
         Assert.Equal(3, shows.Length);
         Assert.Contains("MediaPlayerCtrl: loaded ", shows[0]);
-        Assert.Contains("/StreamingAssets/main_en.mp4\n", shows[0]);
+        Assert.EndsWith("/StreamingAssets/main_en.mp4", shows[0]);
         Assert.StartsWith("  videoPlay\n    closevideoBtn\n    VideoManager\n    videotouchBtn\n", shows[1]);
         Assert.DoesNotContain("topPanel", shows[1]);
-        Assert.Contains("videoPlay\n  playvideoBtn\n", shows[1]);
-        Assert.DoesNotContain("end of", shows[1]);
-        Assert.Contains("MediaPlayerCtrl: end of main_en.mp4", shows[2]);
+        // Paused for longer than the video lasts: it ends only once play resumes it.
+        string[] paused = shows[1].Split("\nvideoPlay\n  playvideoBtn\n");
+        Assert.Equal(2, paused.Length);
+        Assert.DoesNotContain("end of", paused[0]);
+        Assert.EndsWith("MediaPlayerCtrl: end of main_en.mp4", paused[1]);
         Assert.StartsWith("  topPanel\n", shows[2]);
         Assert.Contains("  productinfoPanel\n", shows[2]);
         Assert.DoesNotContain("videoPlay", shows[2]);

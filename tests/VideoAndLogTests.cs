@@ -9,16 +9,17 @@ public class VideoAndLogTests
     [Fact]
     public void VideoPlaysOverTheMainUIOffersReplayAtTheEndAndBackBringsTheUIBack()
     {
-        string output = HostRun.App(HostRun.NewData(), ToMainUI
-            + "click AlroRex(Clone)/btn\nwait 0.5\nshow UI\nwait 3\nshow UI/VideoPlay\nclick playBtn\nwait 0.5\nshow UI/VideoPlay\n"
-            + "click backBtn\nwait 0.2\nshow UI");
-        string[] shows = output.Split("UI\n  MoreProduct\n");
+        string output;
+        using (var server = new HostRun.Server())
+            output = HostRun.App(HostRun.NewData(), ToMainUI + "click AlroRex(Clone)/btn\nwait 0.5\nshow\nwait 3\nshow VideoPlay\n"
+                + "click playBtn\nwait 0.5\nshow VideoPlay\nclick backBtn\nwait 0.2\nshow", "", server.Url);
+        string[] shows = output.Split("MoreProduct\n");
         Assert.Equal(3, shows.Length);
-        Assert.Contains("  VideoPlay\n    videoPlayRoot\n      backBtn\n      video\n", shows[1]);
+        Assert.StartsWith("VideoPlay\n  videoPlayRoot\n    backBtn\n    video\n", shows[1]);
         Assert.DoesNotContain("AlroRex(Clone)", shows[1]);
         Assert.Contains("MediaPlayerCtrl: end of meeting.mp4", shows[1]);
         Assert.Contains("VideoPlay\n  videoPlayRoot\n    backBtn\n    playBtn\n    video\nVideoPlay\n  videoPlayRoot\n    backBtn\n    video\n", shows[1]);
-        Assert.Contains("  VideoPlay\n  AlroRex(Clone)\n    Canvas\n", shows[2]);
+        Assert.StartsWith("VideoPlay\nAlroRex(Clone)\n  Canvas\n", shows[2]);
     }
 
     [Fact]
