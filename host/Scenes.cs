@@ -256,8 +256,8 @@ public static class Scenes
                 p.mLoadFromWhere = App.Config == null ? 2 : 0;
                 p.configClassName = App.Config;
                 // The package of the product opened holds the viewer's prefab under the product's key.
-                if (ConfigParse.singleProductInfo != null)
-                    Resources.Prefabs[ConfigParse.singleProductInfo.getProKey().ToLower()] = new[] { R("Root", typeof(Transform), ViewerRoot) };
+                string key = ConfigParse.singleProductInfo?.getProKey();
+                if (key != null) Resources.Prefabs[key.ToLower()] = new[] { R("Root", typeof(Transform), ViewerRoot) };
             }),
             R("RootNative", typeof(Transform), ViewerRoot),
             R("LoadAnimation", typeof(Transform), c =>
@@ -354,6 +354,8 @@ public static class Scenes
             U + "productinfoPanel/closeitemBtn", U + "productinfoPanel/Item_en", U + "productinfoPanel/Item_zh", U + "videoPlay",
             U + "MenuSecne", U + "MenuRelatedproducts", U + "MenuRelatedproducts/tmoduledesBg" })
             r.Find(p).gameObject.SetActive(false);
+        // The touch area is a button, so a finger on it selects it (Update turns the model only then).
+        r.Find(U + "midtouchPanel").gameObject.AddComponent<Button>();
         Toggles(r.Find(U + "topPanel/toggleGrop"), false, "Toggle0", "Toggle1", "Toggle2")[0].isOn = true;
         Toggles(r.Find(U + "MenuSecne/CheckItem"), false, "jijiachuzu", "jisuanliandong", "yunwangyitihua");
         var related = new string[11];

@@ -37,17 +37,39 @@ public class DcnViewerTests
     }
 
     [Fact]
-    public void FromTheListThePackageDownloadsWithProgressThenItsRootIsBuiltAndCollectIsStored()
+    public void FromTheListThePackageDownloadsWithProgressThenItsRootIsBuilt()
     {
         using (var server = new HostRun.Server())
         {
             string data = HostRun.NewData();
-            string output = HostRun.App(data, OpenFromList + "show Panel/progress\nshow Panel/progress\nshow Panel/progress\nshow Panel/progress\n"
-                + "show Panel/progress\nwait 1\nshow Root\nclick collectBtn\nshow collectBtn", "--language English", server.Url);
+            string output = HostRun.App(data, OpenFromList + string.Concat(System.Linq.Enumerable.Repeat("show Panel/progress\n", 5))
+                + "wait 1\nshow Root\nshow RootNative", "--language English", server.Url);
             Assert.Contains("load \"Resource package loading:", output);
             Assert.Contains("Root\n  Main Camera [camera at (0.0, 0.0, -5.0)]\n  UICamera [camera at (0.0, 0.0, 0.0)]\n  3DRoot\n    model_en\n", output);
             Assert.Contains("titleText \"CloudFabric Solution: Solution Introduction\"", output);
-            Assert.Contains("collectBtn\n  click:Image\n", output);
+            Assert.Contains("        keyPointRoot\n          btn0\n          btn1\n", output);
+            Assert.DoesNotContain("\nRootNative\n", output);
+            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(data, "cache/offline_package/single_product/ARDCN/ARDCN_en.unity3d")));
+        }
+    }
+
+    [Fact]
+    public void CollectIsStoredAndShownAgainAndBackReturnsToTheList()
+    {
+        using (var server = new HostRun.Server())
+        {
+            string data = HostRun.NewData();
+            string output = HostRun.App(data, OpenFromList + "wait 1\nshow collectBtn\nclick collectBtn\nshow collectBtn\nkey Escape\nwait 0.5\n"
+                + "show panel:search\nclick panel:search/ProductListView/Viewport/Content/ProductDetailInfo(Clone)\nwait 1\nshow collectBtn\n"
+                + "click backBtn\nwait 0.5\nshow AlroRex(Clone)/Canvas", "--language English", server.Url);
+            string[] shows = output.Split("\ncollectBtn\n");
+            Assert.Equal(4, shows.Length);
+            Assert.Equal("  Image", shows[1]);
+            Assert.StartsWith("  click:Image\n", shows[2]);
+            Assert.Contains("Screen.orientation Portrait\nLoaded scene GALVORIO\n", shows[2]);
+            Assert.Contains("Text \"Cloud Data Center Solution\"", shows[2]);
+            Assert.StartsWith("  click:Image\n", shows[3]);
+            Assert.Contains("Canvas\n  panel:search\n", shows[3]);
             Assert.Equal("1|1\n2|1", LaunchTests.Sql(data, "SELECT language, is_attention FROM t_product_info WHERE pro_key = 'ARDCN' ORDER BY language"));
         }
     }
@@ -63,6 +85,21 @@ public class DcnViewerTests
             Assert.Contains("Screen.orientation Portrait\nLoaded scene GALVORIO\n", output);
             Assert.Contains("Text \"Cloud Data Center Solution\"", output);
         }
+    }
+
+    [Fact]
+    public void DragTurnsTheModelWithinItsLimitsHidingTheHotspotsAndPinchZoomsToTheConfigsNearZ()
+    {
+        string output = Viewer("English", "config_ardcnEN", "drag 300 0 midtouchPanel\nwait 0.1\nshow keyPointRoot\nwait 0.3\n"
+            + "show keyPointRoot\nshow model_en\ndrag 100000 0 midtouchPanel\nwait 0.3\nshow model_en\npinch 300 midtouchPanel\nwait 0.3\n"
+            + "show RootNative/Main Camera\n" + string.Concat(System.Linq.Enumerable.Repeat("pinch -300 midtouchPanel\n", 12)) + "wait 2.5\n"
+            + "show RootNative/Main Camera");
+        // 300 px across the 1920 px wide landscape screen turn it 300 / 6 / 1920 * 1080 degrees; the total stops at 45.
+        Assert.Contains("keyPointRoot\nkeyPointRoot\n  btn0\n  btn1\n", output);
+        Assert.Contains("model_en [turned (0.0, 331.9, 0.0)]\n", output);
+        Assert.Contains("model_en [turned (0.0, 315.0, 0.0)]\n", output);
+        Assert.Contains("Main Camera [camera at (0.0, 0.0, -4.8)]\n", output);
+        Assert.EndsWith("Main Camera [camera at (0.0, 0.0, -7.0)]\nApplication.Quit\n", output);
     }
 
     [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -151,6 +152,15 @@ public class DownloadTests
         }
     }
 
+    /// <summary>The entries of the MA5671 package (file 5632) that the test scenes fetch.</summary>
+    const string Package = "MA5671.unity3d,MA5671proshow.png,MA5671_cn.png,MA5671_en.png";
+
+    static string Entries(string zip)
+    {
+        using (ZipArchive archive = ZipFile.OpenRead(zip))
+            return string.Join(",", archive.Entries.Select(e => e.FullName));
+    }
+
     [Fact]
     public void DownloadTestScenesWriteTheirFilesFromTheServer()
     {
@@ -159,16 +169,13 @@ public class DownloadTests
             string data = HostRun.NewData();
             string output = HostRun.App(data, "wait 1", "--scene DownloadTest", server.Url);
             Assert.Contains("OnFinished:1.rar\nDownloadState.Ended:\nRequest Finished Successfully!\n\nOnFinished:2.rar", output);
-            // The MA5671 package (a zip the server builds per request, so only its size is the same each time).
-            byte[] package = File.ReadAllBytes(Path.Combine(data, "1.rar"));
-            Assert.Equal(0x04034b50, BitConverter.ToInt32(package, 0));
-            foreach (string f in new[] { "2.rar", "3.rar", "4.rar" })
-                Assert.Equal(package.Length, new FileInfo(Path.Combine(data, f)).Length);
+            foreach (string f in new[] { "1.rar", "2.rar", "3.rar", "4.rar" })
+                Assert.Equal(Package, Entries(Path.Combine(data, f)));
 
             data = HostRun.NewData();
             output = HostRun.App(data, "wait 1", "--scene HttpTest", server.Url);
             Assert.Contains("OnDownloadProgress Downloaded: 100.00%\nDownload finished!\nRequest Finished Successfully!", output);
-            Assert.Equal(package.Length, new FileInfo(Path.Combine(data, "123.rar")).Length);
+            Assert.Equal(Package, Entries(Path.Combine(data, "123.rar")));
 
             data = HostRun.NewData();
             output = HostRun.App(data, "wait 0.2\nshow ButtonClick\nclick ButtonAdd\nwait 0.5\nshow ButtonClick\nclick ButtonAdd\nclick ButtonRemove\nwait 0.3\n"

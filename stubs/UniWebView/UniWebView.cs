@@ -52,10 +52,10 @@ public class UniWebView : MonoBehaviour
         background = color;
     }
 
-    /// <summary>Fetches url on a worker thread; OnLoadComplete fires on the main thread.</summary>
+    /// <summary>Fetches url on a worker thread; OnLoadComplete fires on the main thread. As a browser does, tabs and line breaks in the address are dropped.</summary>
     public void Load()
     {
-        string address = url;
+        string address = System.Text.RegularExpressions.Regex.Replace(url, "[\t\r\n]", "");
         Task.Run(async () =>
         {
             string text = null, error = null;
