@@ -298,8 +298,9 @@ public static class Scenes
                 var p = (ConfigdcnAR)c;
                 p.mLoadFromWhere = App.Config == null ? 2 : 0;
                 p.configClassName = App.Config;
+                // The built-in root goes with the built-in config; a package brings its own (kept when the viewer returns).
+                if (App.Config != null) DcnRoot(GameObject.Find("RootNative").transform);
             }),
-            R("RootNative", typeof(Transform), DcnRoot),
             R("LoadAnimation", typeof(Transform), c =>
             {
                 foreach (string p in new[] { "Panel/Text", "panel:confirmnowifi", "panel:neterror" })

@@ -135,6 +135,42 @@ public class DcnViewerTests
     }
 
     [Fact]
+    public void AHotspotsProductOutsideTheCatalogueOpensTheViewerWhichSaysSo()
+    {
+        using (var server = new HostRun.Server())
+        {
+            string output = HostRun.App(HostRun.NewData(), OpenFromList + "wait 1\nclick btn0\nclick itemBg/Item_en(Clone)/Button\nwait 1\nshow",
+                "--language English", server.Url);
+            string viewer = output.Substring(output.IndexOf("Loaded scene SingleProduct"));
+            Assert.Contains("Text \" This product is not supported.\"", viewer);
+            Assert.DoesNotContain("\nRoot\n", viewer);
+        }
+    }
+
+    [Fact]
+    public void ARelatedProductOfTheCatalogueOpensInTheViewerAndBackReturnsToTheKeptSolution()
+    {
+        using (var server = new HostRun.Server())
+        {
+            string products = System.IO.Path.Combine(server.Data, "products.json");
+            System.IO.File.WriteAllText(products, System.IO.File.ReadAllText(products).TrimEnd().TrimEnd(']') + ",\n  {\"id\": 2099, \"typeId\": 223, "
+                + "\"language\": 2, \"proName\": \"USG6650 Firewall\", \"proKey\": \"USG6650\", \"samePackage\": 1, \"isRecommed\": 0, \"proImg\": \"7002\", "
+                + "\"androidModelFile\": \"5699\", \"androidTime\": \"2017-05-02 09:31:00.0\", \"videoFile\": \"\", \"createTime\": \"2017-05-02 09:31:00.0\", "
+                + "\"isU3d\": 1, \"isAr\": 1, \"isVr\": 0, \"status\": 1, \"series\": \"Firewall\", \"role\": \"1\", \"config\": \"config_ma5671\"}\n]");
+            string output = HostRun.App(HostRun.NewData(), OpenFromList + "wait 1\nclick dropdownBtn\nclick Toggle2\nclick Toggle (7)\n"
+                + "click Btn_EN\nwait 3\nshow dropdown:Button\nkey Escape\nwait 1.5\nshow\ndrag 300 0 Root/UIRoot/Canvas/midtouchPanel\n"
+                + "click dropdownBtn\nclick Toggle0\ndrag 300 0 midtouchPanel\nwait 0.5\nshow 3DRoot", "--language English", server.Url);
+            Assert.Contains("Loaded scene SingleProduct", output);
+            Assert.Contains("dropdown:Button\n  Text \"Product Info\"\n", output);
+            string back = output.Substring(output.IndexOf("Loaded scene DcnSingleProduct", output.IndexOf("Loaded scene SingleProduct")));
+            Assert.Contains("titleText \"CloudFabric Solution: Related Product\"", back);
+            Assert.Contains("Item(Clone)\n              Btn_EN\n              Text \"USG6650\"\n", back);
+            Assert.DoesNotContain("RootNative", back);
+            Assert.Contains("model_en [turned (0.0, 331.9, 0.0)]", back);
+        }
+    }
+
+    [Fact]
     public void VideoPlaysATapPausesItPlayResumesAndTheEndRestoresTheView()
     {
         string output = Viewer("English", "config_ardcnEN", "click btnViedeo_en\nwait 0.5\nshow Canvas\nclick videotouchBtn\nwait 3.5\n"
