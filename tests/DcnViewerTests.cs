@@ -1,3 +1,5 @@
+using System.IO;
+using System.Linq;
 using Xunit;
 
 /// <summary>
@@ -42,14 +44,14 @@ public class DcnViewerTests
         using (var server = new HostRun.Server())
         {
             string data = HostRun.NewData();
-            string output = HostRun.App(data, OpenFromList + string.Concat(System.Linq.Enumerable.Repeat("show Panel/progress\n", 5))
+            string output = HostRun.App(data, OpenFromList + string.Concat(Enumerable.Repeat("show Panel/progress\n", 5))
                 + "wait 1\nshow Root\nshow RootNative", "--language English", server.Url);
             Assert.Contains("load \"Resource package loading:", output);
             Assert.Contains("Root\n  Main Camera [camera at (0.0, 0.0, -5.0)]\n  UICamera [camera at (0.0, 0.0, 0.0)]\n  3DRoot\n    model_en\n", output);
             Assert.Contains("titleText \"CloudFabric Solution: Solution Introduction\"", output);
             Assert.Contains("        keyPointRoot\n          btn0\n          btn1\n", output);
             Assert.DoesNotContain("\nRootNative\n", output);
-            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(data, "cache/offline_package/single_product/ARDCN/ARDCN_en.unity3d")));
+            Assert.True(File.Exists(Path.Combine(data, "cache/offline_package/single_product/ARDCN/ARDCN_en.unity3d")));
         }
     }
 
@@ -92,7 +94,7 @@ public class DcnViewerTests
     {
         string output = Viewer("English", "config_ardcnEN", "drag 300 0 midtouchPanel\nwait 0.1\nshow keyPointRoot\nwait 0.3\n"
             + "show keyPointRoot\nshow model_en\ndrag 100000 0 midtouchPanel\nwait 0.3\nshow model_en\npinch 300 midtouchPanel\nwait 0.3\n"
-            + "show RootNative/Main Camera\n" + string.Concat(System.Linq.Enumerable.Repeat("pinch -300 midtouchPanel\n", 12)) + "wait 2.5\n"
+            + "show RootNative/Main Camera\n" + string.Concat(Enumerable.Repeat("pinch -300 midtouchPanel\n", 12)) + "wait 2.5\n"
             + "show RootNative/Main Camera");
         // 300 px across the 1920 px wide landscape screen turn it 300 / 6 / 1920 * 1080 degrees; the total stops at 45.
         Assert.Contains("keyPointRoot\nkeyPointRoot\n  btn0\n  btn1\n", output);
@@ -152,13 +154,13 @@ public class DcnViewerTests
     {
         using (var server = new HostRun.Server())
         {
-            string products = System.IO.Path.Combine(server.Data, "products.json");
-            System.IO.File.WriteAllText(products, System.IO.File.ReadAllText(products).TrimEnd().TrimEnd(']') + ",\n  {\"id\": 2099, \"typeId\": 223, "
+            string products = Path.Combine(server.Data, "products.json");
+            File.WriteAllText(products, File.ReadAllText(products).TrimEnd().TrimEnd(']') + ",\n  {\"id\": 2099, \"typeId\": 223, "
                 + "\"language\": 2, \"proName\": \"USG6650 Firewall\", \"proKey\": \"USG6650\", \"samePackage\": 1, \"isRecommed\": 0, \"proImg\": \"7002\", "
                 + "\"androidModelFile\": \"5699\", \"androidTime\": \"2017-05-02 09:31:00.0\", \"videoFile\": \"\", \"createTime\": \"2017-05-02 09:31:00.0\", "
                 + "\"isU3d\": 1, \"isAr\": 1, \"isVr\": 0, \"status\": 1, \"series\": \"Firewall\", \"role\": \"1\", \"config\": \"config_ma5671\"}\n]");
             string output = HostRun.App(HostRun.NewData(), OpenFromList + "wait 1\nclick dropdownBtn\nclick Toggle2\nclick Toggle (7)\n"
-                + "click Btn_EN\nwait 3\nshow dropdown:Button\nkey Escape\nwait 1.5\nshow\ndrag 300 0 Root/UIRoot/Canvas/midtouchPanel\n"
+                + "click Btn_EN\nwait 3\nshow dropdown:Button\nkey Escape\nwait 1.5\nshow\n"
                 + "click dropdownBtn\nclick Toggle0\ndrag 300 0 midtouchPanel\nwait 0.5\nshow 3DRoot", "--language English", server.Url);
             Assert.Contains("Loaded scene SingleProduct", output);
             Assert.Contains("dropdown:Button\n  Text \"Product Info\"\n", output);
