@@ -54,7 +54,7 @@ public static class App
                 case "--config": Config = value; break;
                 case "--streaming": Application.streamingAssetsPath = Path.GetFullPath(value); break;
                 case "--camera": HostSettings.CameraPermission = value != "off"; break;
-                case "--network": HostSettings.NetworkOn = value != "off"; break;
+                case "--network": Network(value); break;
             }
         }
         Directory.CreateDirectory(Application.persistentDataPath);
@@ -87,6 +87,13 @@ public static class App
     }
 
     public static void Wait(float seconds) { Frames((int)Math.Ceiling(seconds / Time.step)); }
+
+    /// <summary>The device's connection: on (wifi), mobile (mobile data) or off.</summary>
+    static void Network(string state)
+    {
+        HostSettings.NetworkOn = state != "off";
+        HostSettings.Mobile = state == "mobile";
+    }
 
     /// <summary>The active object at a full path, or the one whose path ends with it, or the one whose Text reads it, padding aside (a tab or menu item among clones).</summary>
     public static GameObject Lookup(string path)
@@ -139,7 +146,7 @@ public static class App
                 else Input.HostQueuePinch(float.Parse(args[0]));
                 break;
             case "marker": Vuforia.VuforiaHost.Marker(args[0], args.Length > 1 ? long.Parse(args[1]) : (long?)null); break;
-            case "network": HostSettings.NetworkOn = rest == "on"; break;
+            case "network": Network(rest); break;
             case "wait": Wait(float.Parse(rest, System.Globalization.CultureInfo.InvariantCulture)); break;
             case "show": return Show(rest);
             case "scene": SceneManager.LoadScene(rest); break;

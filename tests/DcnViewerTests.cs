@@ -39,6 +39,20 @@ public class DcnViewerTests
     }
 
     [Fact]
+    public void OnMobileDataThePackageWaitsForConfirm()
+    {
+        using (var server = new HostRun.Server())
+        {
+            string data = HostRun.NewData();
+            string output = HostRun.App(data, OpenFromList + "wait 1\nshow panel:confirmnowifi\nshow Root\nclick confirmButton\nwait 4\nshow Root",
+                "--language English --network mobile", server.Url);
+            Assert.Contains("panel:confirmnowifi\n  confirmButton\n  quitButton\n", output);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(output, "3DRoot\n    model_en\n"));
+            Assert.True(Directory.Exists(Path.Combine(data, "cache/offline_package/single_product/ARDCN")));
+        }
+    }
+
+    [Fact]
     public void FromTheListThePackageDownloadsWithProgressThenItsRootIsBuilt()
     {
         using (var server = new HostRun.Server())

@@ -36,6 +36,24 @@ public class ViewerTests
     }
 
     [Fact]
+    public void OnMobileDataTheDownloadWaitsForConfirmAndQuitGoesBackToTheList()
+    {
+        string data = HostRun.NewData(), quitData = HostRun.NewData(), confirmed, quit;
+        const string Open = ToList + "click MA5671 企业ONU\nwait 1\nshow panel:confirmnowifi\n";
+        using (var server = new HostRun.Server())
+        {
+            confirmed = HostRun.App(data, Open + "click confirmButton\nwait 3\nshow Root/UIRoot/Canvas", "--network mobile", server.Url);
+            quit = HostRun.App(quitData, Open + "click quitButton\nwait 1", "--network mobile", server.Url);
+        }
+        Assert.Contains("panel:confirmnowifi\n  confirmButton\n  quitButton\n", confirmed);
+        Assert.Contains("name:Text \"<color=#ff0000>MA5671(4GE, PoE)</color>\"", confirmed);
+        Assert.True(File.Exists(Path.Combine(data, "cache/offline_package/single_product/MA5671/MA5671.unity3d")));
+        Assert.Contains("panel:confirmnowifi\n  confirmButton\n  quitButton\n", quit);
+        Assert.EndsWith("Loaded scene GALVORIO\nApplication.Quit\n", quit);
+        Assert.False(Directory.Exists(Path.Combine(quitData, "cache/offline_package/single_product/MA5671")));
+    }
+
+    [Fact]
     public void BuiltInConfigsShowTheirOwnTextsInChineseAndTheOverridesInEnglish()
     {
         string zh = BuiltIn("config_osn902", "show RootNative/UIRoot/Canvas");

@@ -39,7 +39,11 @@ namespace UnityEngine
 
         public static NetworkReachability internetReachability
         {
-            get { return HostSettings.NetworkOn ? NetworkReachability.ReachableViaLocalAreaNetwork : NetworkReachability.NotReachable; }
+            get
+            {
+                if (!HostSettings.NetworkOn) return NetworkReachability.NotReachable;
+                return HostSettings.Mobile ? NetworkReachability.ReachableViaCarrierDataNetwork : NetworkReachability.ReachableViaLocalAreaNetwork;
+            }
         }
 
         public static void Quit()

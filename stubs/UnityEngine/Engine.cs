@@ -52,6 +52,8 @@ namespace UnityEngine
     public static class HostSettings
     {
         public static bool NetworkOn = true;
+        /// <summary>Connected through mobile data rather than wifi.</summary>
+        public static bool Mobile;
         public static bool CameraPermission = true;
         public static SystemLanguage Language = SystemLanguage.ChineseSimplified;
     }

@@ -6,7 +6,7 @@ namespace UnityEngine
 {
     /// <summary>
     /// A Java object on a phone with no on-screen keyboard. Every call is logged; the activity answers
-    /// netWorkDetailStatus (4 with the host's network on, else 0) and checkSelfCameraPermission (0 granted,
+    /// netWorkDetailStatus (4 with the host's network on, 3 on mobile data, else 0) and checkSelfCameraPermission (0 granted,
     /// -1 denied, per the host's setting); getWindowVisibleDisplayFrame fills an android.graphics.Rect with
     /// the whole screen. Anything else gives the neutral value (a new Java object for object results).
     /// </summary>
@@ -44,7 +44,7 @@ namespace UnityEngine
             Debug.Log("Android call " + className + "." + methodName + "(" + string.Join(", ", args) + ")");
             switch (methodName)
             {
-                case "netWorkDetailStatus": return HostSettings.NetworkOn ? 4 : 0;
+                case "netWorkDetailStatus": return HostSettings.NetworkOn ? (HostSettings.Mobile ? 3 : 4) : 0;
                 case "checkSelfCameraPermission": return HostSettings.CameraPermission ? 0 : -1;
                 case "getWindowVisibleDisplayFrame":
                     AndroidJavaObject rect = (AndroidJavaObject)args[0];
