@@ -16,6 +16,8 @@ public static class App
     /// <summary>The first scene's name and the Inspector's configClassName for a viewer opened built in.</summary>
     public static string FirstScene = "launch";
     public static string Config;
+    /// <summary>The Inspector's mProductName of a viewer that reads its bundle from StreamingAssets.</summary>
+    public static string Product;
 
     public static int Main(string[] args)
     {
@@ -52,6 +54,7 @@ public static class App
                 case "--language": HostSettings.Language = Enum.Parse<SystemLanguage>(value); break;
                 case "--scene": FirstScene = value; break;
                 case "--config": Config = value; break;
+                case "--product": Product = value; break;
                 case "--streaming": Application.streamingAssetsPath = Path.GetFullPath(value); break;
                 case "--camera": HostSettings.CameraPermission = value != "off"; break;
                 case "--network": Network(value); break;

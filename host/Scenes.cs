@@ -253,11 +253,12 @@ public static class Scenes
             R("ConfigParse", typeof(ConfigParse), c =>
             {
                 var p = (ConfigParse)c;
-                p.mLoadFromWhere = App.Config == null ? 2 : 0;
+                p.mLoadFromWhere = App.Product != null ? 1 : App.Config == null ? 2 : 0;
                 p.configClassName = App.Config;
+                p.mProductName = App.Product;
                 // The package of the product opened holds the viewer's prefab under the product's key.
-                string key = ConfigParse.singleProductInfo?.getProKey();
-                if (key != null) Resources.Prefabs[key.ToLower()] = new[] { R("Root", typeof(Transform), ViewerRoot) };
+                string key = ConfigParse.singleProductInfo?.getProKey()?.ToLower() ?? App.Product;
+                if (key != null) Resources.Prefabs[key] = new[] { R("Root", typeof(Transform), ViewerRoot) };
             }),
             R("RootNative", typeof(Transform), ViewerRoot),
             R("LoadAnimation", typeof(Transform), c =>

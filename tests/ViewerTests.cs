@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -51,6 +53,19 @@ public class ViewerTests
         Assert.Contains("panel:confirmnowifi\n  confirmButton\n  quitButton\n", quit);
         Assert.EndsWith("Loaded scene GALVORIO\nApplication.Quit\n", quit);
         Assert.False(Directory.Exists(Path.Combine(quitData, "cache/offline_package/single_product/MA5671")));
+    }
+
+    [Fact]
+    public void ModeOneReadsTheProductsBundleFromStreamingAssets()
+    {
+        string data = HostRun.NewData(), streaming = HostRun.NewData();
+        Directory.CreateDirectory(Path.Combine(streaming, "ma5671"));
+        string texts = Path.Combine(AppContext.BaseDirectory, "../../../../stubs/ContentServer/data/bundles/config_ma5671");
+        ZipFile.CreateFromDirectory(texts, Path.Combine(streaming, "ma5671/ma5671_android.unity3d"));
+        HostRun.App(data, "wait 0.5");
+        string output = HostRun.App(data, "wait 3\nshow Root/UIRoot/Canvas/productInfo:Panel", "--scene SingleProduct --product ma5671 --streaming " + streaming);
+        Assert.Contains("name:Text \"<color=#ff0000>MA5671(4GE, PoE)</color>\"", output);
+        Assert.Equal(5, Regex.Matches(output, "keypoint:Button\\(Clone\\)\n").Count);
     }
 
     [Fact]
