@@ -97,15 +97,16 @@ namespace UnityEngine
             public float repeat = -1;
         }
 
+        static readonly Dictionary<(Type, string, int), MethodInfo> methods = new Dictionary<(Type, string, int), MethodInfo>();
+
+        /// <summary>The script's method of that name and arity, looked up once per type (every frame calls Update and the rest).</summary>
         internal MethodInfo Method(string name, int args = 0)
         {
-            for (Type t = GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
-            {
-                MethodInfo m = t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+            if (methods.TryGetValue((GetType(), name, args), out MethodInfo found)) return found;
+            for (Type t = GetType(); t != null && t != typeof(MonoBehaviour) && found == null; t = t.BaseType)
+                found = t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
                     .FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args);
-                if (m != null) return m;
-            }
-            return null;
+            return methods[(GetType(), name, args)] = found;
         }
 
         internal void CallMessage(string name, object arg = null)
