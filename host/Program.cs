@@ -135,9 +135,10 @@ public static class App
                 break;
             case "key": Input.HostQueueKey(Enum.Parse<KeyCode>(rest)); break;
             case "drag":
+            case "pan":
             case "pinch":
-                // A finger on PATH (drag DX DY [PATH], pinch D [PATH]): it presses there (and drags it), then moves on the screen.
-                int n = w[0] == "drag" ? 2 : 1;
+                // A finger on PATH (drag|pan DX DY [PATH], pinch D [PATH]): it presses there (and drags it), then moves on the screen.
+                int n = w[0] == "pinch" ? 1 : 2;
                 Vector2 delta = n == 2 ? new Vector2(float.Parse(args[0]), float.Parse(args[1])) : Vector2.zero;
                 if (args.Length > n)
                 {
@@ -145,7 +146,8 @@ public static class App
                     if (on == null) return "no active object " + string.Join(" ", args.Skip(n)) + "\n";
                     HostPointer.Drag(on, delta);
                 }
-                if (n == 2) Input.HostQueueDrag(delta.x, delta.y);
+                if (w[0] == "pan") Input.HostQueuePan(delta.x, delta.y);
+                else if (n == 2) Input.HostQueueDrag(delta.x, delta.y);
                 else Input.HostQueuePinch(float.Parse(args[0]));
                 break;
             case "marker": Vuforia.VuforiaHost.Marker(args[0], args.Length > 1 ? long.Parse(args[1]) : (long?)null); break;

@@ -109,13 +109,15 @@ public class DcnViewerTests
         string output = Viewer("English", "config_ardcnEN", "drag 300 0 midtouchPanel\nwait 0.1\nshow keyPointRoot\nwait 0.3\n"
             + "show keyPointRoot\nshow model_en\ndrag 100000 0 midtouchPanel\nwait 0.3\nshow model_en\npinch 300 midtouchPanel\nwait 0.3\n"
             + "show RootNative/Main Camera\n" + string.Concat(Enumerable.Repeat("pinch -300 midtouchPanel\n", 12)) + "wait 2.5\n"
-            + "show RootNative/Main Camera");
+            + "show RootNative/Main Camera\npan 200 100 midtouchPanel\nwait 0.5\nshow RootNative/Main Camera");
         // 300 px across the 1920 px wide landscape screen turn it 300 / 6 / 1920 * 1080 degrees; the total stops at 45.
         Assert.Contains("keyPointRoot\nkeyPointRoot\n  btn0\n  btn1\n", output);
         Assert.Contains("model_en [turned (0.0, 331.9, 0.0)]\n", output);
         Assert.Contains("model_en [turned (0.0, 315.0, 0.0)]\n", output);
         Assert.Contains("Main Camera [camera at (0.0, 0.0, -4.8)]\n", output);
-        Assert.EndsWith("Main Camera [camera at (0.0, 0.0, -7.0)]\nApplication.Quit\n", output);
+        Assert.Contains("Main Camera [camera at (0.0, 0.0, -7.0)]\n", output);
+        // Two fingers moving together pan: the camera moves against them.
+        Assert.Matches(@"camera at \(-0\.\d, -0\.\d, -7\.\d\)\]\nApplication.Quit", output);
     }
 
     [Fact]

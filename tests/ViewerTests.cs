@@ -183,12 +183,15 @@ public class ViewerTests
     public void DragTurnsTheModelPinchZoomsAndResetRebuildsTheView()
     {
         string output = BuiltIn("config_ma5671", "show 3DRoot\nshow Main Camera\ndrag 300 0 midTouch:Panel\nwait 0.5\nshow 3DRoot\n"
-            + "pinch -300 midTouch:Panel\nwait 0.5\nshow Main Camera\nclick reset:Button\nwait 2.5\nshow 3DRoot\nshow Main Camera");
+            + "pinch -300 midTouch:Panel\nwait 0.5\nshow Main Camera\nclick reset:Button\nwait 2.5\nshow 3DRoot\nshow Main Camera\n"
+            + "pan 200 100 midTouch:Panel\nwait 0.5\nshow Main Camera");
         string[] poses = ModelPoses(output);
         Assert.Equal(3, poses.Length);
         Assert.NotEqual(poses[0], poses[1]);
         Assert.Equal(poses[0], poses[2]);
         Assert.Equal(new[] { "-2.4", "-2.7", "-2.4" }, Regex.Matches(output, @"camera at \(0\.0, 0\.0, (-?[\d.]+)\)").Select(m => m.Groups[1].Value).ToArray());
+        // Two fingers moving together pan: the camera moves against them.
+        Assert.Matches(@"camera at \(-0\.\d, -0\.\d, -2\.\d\)\]\nApplication.Quit", output);
     }
 
     [Fact]

@@ -92,11 +92,25 @@ namespace UnityEngine
         /// <summary>One finger from the screen centre moving (dx, dy) pixels: Began, GestureSteps Moved, Ended.</summary>
         public static void HostQueueDrag(float dx, float dy)
         {
-            Vector2 step = new Vector2(dx, dy) * (1f / GestureSteps), p = Centre;
-            var frames = new List<Frame> { new Frame { touches = new[] { At(p, p, TouchPhase.Began) } } };
+            QueueMove(new Vector2(dx, dy), Vector2.zero);
+        }
+
+        /// <summary>Two fingers side by side, 200 pixels apart, moving together (dx, dy) pixels: a pan.</summary>
+        public static void HostQueuePan(float dx, float dy)
+        {
+            QueueMove(new Vector2(dx, dy), new Vector2(-100f, 0f), new Vector2(100f, 0f));
+        }
+
+        /// <summary>Fingers placed around the screen centre moving together: Began, GestureSteps Moved, Ended.</summary>
+        static void QueueMove(Vector2 delta, params Vector2[] fingers)
+        {
+            Vector2 step = delta * (1f / GestureSteps), p = Vector2.zero, c = Centre;
+            System.Func<Vector2, Vector2, TouchPhase, Frame> frame = (to, from, phase) =>
+                new Frame { touches = fingers.Select(f => At(c + f + to, c + f + from, phase)).ToArray() };
+            var frames = new List<Frame> { frame(p, p, TouchPhase.Began) };
             for (int i = 0; i < GestureSteps; i++, p += step)
-                frames.Add(new Frame { touches = new[] { At(p + step, p, TouchPhase.Moved) } });
-            frames.Add(new Frame { touches = new[] { At(p, p, TouchPhase.Ended) } });
+                frames.Add(frame(p + step, p, TouchPhase.Moved));
+            frames.Add(frame(p, p, TouchPhase.Ended));
             Queue(frames);
         }
 
