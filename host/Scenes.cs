@@ -244,6 +244,8 @@ public static class Scenes
             T(W + "slgrop/btnEnterprise/Label", "0045"), T(W + "slgrop/btnCarrier/Label", "0046"),
             T("AlroRex/CanvasFit/panel:cache/Text", "0011"), T("AlroRex/CanvasFit/panel:cache/cacheText", "0012"),
             T("AlroRex/CanvasFit/panel:cache/confirmButton/Text", "0013"), T("AlroRex/CanvasFit/panel:cache/quitButton/Text", "0015"),
+            T("AlroRex/CanvasFit/panel:confirmnowifi/Text", "0016"), T("AlroRex/CanvasFit/panel:confirmnowifi/confirmButton/Text", "0017"),
+            T("AlroRex/CanvasFit/panel:confirmnowifi/quitButton/Text", "0018"),
             R("AlroRex", typeof(JustForVideoPlay), c => ((JustForVideoPlay)c).go = c.gameObject),
         };
         SceneManager.Scenes["SingleProduct"] = new[]

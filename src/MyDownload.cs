@@ -415,6 +415,13 @@ public class MyDownload : MonoBehaviour
             {
                 ConfirmNoWifi.SetActive(false);
             });
+        BtnConfirmNoWifi.GetComponent<Button>().onClick.RemoveAllListeners();
+        BtnConfirmNoWifi.GetComponent<Button>().onClick.AddListener(
+            ()=> 
+            {
+                ConfirmNoWifi.SetActive(false);
+                DownloadChosen();
+            });
         OnClickDownloaded();
         SortUnDownloadedTree(true);
         BtnNetworkErrorOk.GetComponent<Button>().onClick.RemoveAllListeners();
@@ -847,10 +854,6 @@ public class MyDownload : MonoBehaviour
         ViewPanel.transform.DOLocalMoveX(Screen.width / 2, 0.5f);
     }
 
-    /// <summary>
-    /// Starts a download for every ticked leaf. It loops over a copy because setting isOn to false
-    /// makes each toggle's handler remove its own entry from MapUnDownload2Download.
-    /// </summary>
     private void OnClickDownload()
     {
         if (DEBUG)
@@ -862,7 +865,21 @@ public class MyDownload : MonoBehaviour
             NetworkState.Instance.ShowNetworkErrorAlert();
             return;
         }
+        // On mobile data with the wifi-only setting on, ConfirmNoWifi asks first; its confirm starts them.
+        if (NetworkState.NetworkStateCheck() == NetworkState.STATUS_MOBILE && DBManager.getInstance().IsWifiOnly())
+        {
+            ConfirmNoWifi.SetActive(true);
+            return;
+        }
+        DownloadChosen();
+    }
 
+    /// <summary>
+    /// Starts a download for every ticked leaf. It loops over a copy because setting isOn to false
+    /// makes each toggle's handler remove its own entry from MapUnDownload2Download.
+    /// </summary>
+    private void DownloadChosen()
+    {
         Dictionary<ProductInfo, GameObject> temDownloadMap = new Dictionary<ProductInfo, GameObject>(MapUnDownload2Download);
         foreach (KeyValuePair<ProductInfo, GameObject> kvp in temDownloadMap)
         {

@@ -112,6 +112,25 @@ public class DownloadTests
         }
     }
 
+    [Fact]
+    public void OnMobileDataTheWifiOnlySettingAsksFirstQuitStartsNothingAndConfirmDownloads()
+    {
+        using (var server = new HostRun.Server())
+        {
+            string data = HostRun.NewData();
+            string output = HostRun.App(data, Open + AccessNetwork + "click MA5671 Enterprise ONU\nclick Btn:Download\nwait 0.5\nshow CanvasFit\n"
+                + "click panel:confirmnowifi/quitButton\nwait 0.5\nshow CanvasFit\nclick Btn:Download\nclick panel:confirmnowifi/confirmButton\nwait 1\n"
+                + "show CanvasFit\nshow DownloadedView", English + " --network mobile", server.Url);
+            Assert.Contains("  panel:confirmnowifi\n    Text \"There is no Wi-Fi connection.", Shown(output, "CanvasFit"));
+            Assert.Equal("CanvasFit\n", Shown(output, "CanvasFit", 1));
+            // Nothing was fetched before the confirm: the package comes after the second show.
+            Assert.True(output.IndexOf("OnFinished:MA5671") > output.IndexOf("\nCanvasFit\n", output.IndexOf("\nCanvasFit\n") + 1), output);
+            Assert.Equal("CanvasFit\n", Shown(output, "CanvasFit", 2));
+            Assert.Contains("Label \"MA5671 Enterprise ONU\"\n          rightimage", Shown(output, "DownloadedView"));
+            Assert.Equal("2002", Downloaded(data));
+        }
+    }
+
     static int CountOf(string text, string part)
     {
         return text.Split(part).Length - 1;
