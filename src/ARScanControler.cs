@@ -112,7 +112,8 @@ public class ARScanControler : MonoBehaviour
 					// is one, so the user leaves the scan screen.
 					if (base.gameObject.transform.Find("Canvas/panel:scan/btn:chakan"))
 					{
-						base.gameObject.transform.Find("Canvas/panel:scan/btn:chakan").gameObject.GetComponent<Button> ().onClick.Invoke ();
+						GameObject scanBack = base.gameObject.transform.Find("Canvas/panel:scan/btn:chakan").gameObject;
+						EventTriggerListener.Get (scanBack).onClick (scanBack);
 					}
 				});
 

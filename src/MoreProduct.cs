@@ -23,6 +23,8 @@ public class MoreProduct : MonoBehaviour {
         else
         {
             mRoot.SetActive(true);
+            // Back from a product opened by a scan: the camera scans again.
+            ARScanControler.CreatInstance().VuforiaEnterMultiPro();
         }
         
     }

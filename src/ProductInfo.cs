@@ -7,7 +7,10 @@ public class ProductInfo
 	public int type_id;
 	public int language;
 	public string pro_name;
-	public string pro_key;
+	/// <summary>
+	/// Empty for a key with no row (GetProductByProKey hands back a new ProductInfo); callers test it with Contains.
+	/// </summary>
+	public string pro_key = "";
 	public int same_package;
 	public int pro_recommend;
 	public string pro_picture;

@@ -32,16 +32,19 @@ public class ScanTests
     }
 
     [Fact]
-    public void RefusedCameraShowsTheErrorViewWhoseButtonsOpenTheSettingsAndCloseIt()
+    public void RefusedCameraShowsTheErrorViewWhoseButtonsOpenTheSettingsOrLeaveTheScan()
     {
         string output = HostRun.App(HostRun.NewData(), ToMainUI("btnCarrier")
-            + "click btn:ar\nwait 2\nshow CanvasFit\nclick panel:cameraaccess/confirmButton\nclick panel:cameraaccess/quitButton\nshow CanvasFit", "--camera off");
+            + "click btn:ar\nwait 2\nshow CanvasFit\nclick panel:cameraaccess/confirmButton\nclick panel:cameraaccess/quitButton\nshow CanvasFit\n"
+            + "show AlroRex(Clone)/Canvas", "--camera off");
         Assert.DoesNotContain("Vuforia: camera started", output);
         Assert.Contains("CanvasFit\n  panel:cameraaccess\n    confirmButton\n    quitButton\n", output);
         string[] shows = output.Split("CanvasFit\n");
         Assert.Equal(3, shows.Length);
         Assert.EndsWith("currentActivity.toSettingsDetail()\n", shows[1]);
         Assert.DoesNotContain("panel:cameraaccess", shows[2]);
+        Assert.Contains("Canvas\n  panel:control\n", shows[2]);
+        Assert.DoesNotContain("panel:scan", shows[2]);
     }
 
     [Fact]
@@ -81,6 +84,21 @@ public class ScanTests
             Assert.Contains("Loaded scene SingleProduct", output);
             Assert.Contains("Text \"MA5800-X17正在开发中，即将上线。\"", output);
             Assert.Null(Browsed(data));
+        }
+    }
+
+    [Fact]
+    public void BackFromAScannedProductOutsideTheCatalogueReturnsToTheScanWhichOpensTheNextMarker()
+    {
+        using (var server = new HostRun.Server())
+        {
+            string data = HostRun.NewData();
+            string output = HostRun.App(data, ToMainUI("btnCarrier") + "click btn:ar\nwait 2\nmarker MA5800_X17\nwait 0.5\nkey Escape\nwait 2\n"
+                + "show AlroRex(Clone)/Canvas\nmarker OSN902\nwait 0.5", "", server.Url);
+            Assert.DoesNotContain("Exception", output);
+            Assert.Contains("Canvas\n  panel:scan\n", output);
+            Assert.Equal(3, output.Split("Loaded scene SingleProduct").Length);
+            Assert.Equal("OSN902", Browsed(data));
         }
     }
 }
