@@ -50,6 +50,9 @@ public static class Scenes
                 n.canvas.SetActive(false);
             }),
             R("Canvas/TipMenu", typeof(RoleCheckUI), c => ((RoleCheckUI)c).tipMenu = c.gameObject),
+            // The role choice's labels, the entries of the main scene's role panel; they start when the menu shows.
+            T("Canvas/TipMenu/ToggleGroups/btnEnterprise/enterpriseText", "0045"), T("Canvas/TipMenu/ToggleGroups/btnCarrier/carrierText", "0046"),
+            T("Canvas/TipMenu/StopPromptTog/Label", "0050"), T("Canvas/TipMenu/btnGo/Text", "0051"),
             R("launch", typeof(launch), c =>
             {
                 var l = (launch)c;

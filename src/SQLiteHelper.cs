@@ -20,9 +20,20 @@ public class SQLiteHelper
 
     /// <summary>
     /// Set when upgradeDBIfNeed upgraded a version 0 database; DBReady then refreshes the roles
-    /// from the server and clears it once that succeeded.
+    /// from the server and clears it once that succeeded. Kept in the version table's
+    /// role_refresh, so a refresh that failed is pending on the next launch too.
     /// </summary>
-    public static bool isUpgradeDBFrom0to1 = false;
+    public static bool isUpgradeDBFrom0to1
+    {
+        get { return roleRefreshPending; }
+        set
+        {
+            roleRefreshPending = value;
+            DBManager.getInstance().getSqliteDB().ExecuteNonQuery("UPDATE " + DBVersionTableName + " SET role_refresh = @pending",
+                                                                  new SqliteParameter("@pending", value ? 1 : 0));
+        }
+    }
+    private static bool roleRefreshPending = false;
 
     private SqliteConnection dbConnection;
     private SqliteCommand dbCommand;
@@ -151,6 +162,9 @@ public class SQLiteHelper
         Debug.Log(TAG + "database version " + version + ", app version " + DB_VERSION);
         if (version >= DB_VERSION)
         {
+            // A version 1 database written before the pending refresh was kept gets the column too.
+            AddColumnIfMissing(DBVersionTableName, "role_refresh", "INTEGER NOT NULL DEFAULT 0");
+            roleRefreshPending = Convert.ToInt32(ExecuteScalar("SELECT max(role_refresh) FROM " + DBVersionTableName)) == 1;
             return;
         }
 
@@ -160,9 +174,9 @@ public class SQLiteHelper
             AddColumnIfMissing(TableName.ProInfoTableName, "role", "TEXT NOT NULL DEFAULT '3'");
             AddColumnIfMissing(TableName.ProTypeTableName, "role", "TEXT NOT NULL DEFAULT '3'");
             AddColumnIfMissing(TableName.SystemValueTableName, "role_type", "INTEGER");
-            ExecuteNonQuery("CREATE TABLE IF NOT EXISTS " + DBVersionTableName + " (version INTEGER NOT NULL)");
+            ExecuteNonQuery("CREATE TABLE IF NOT EXISTS " + DBVersionTableName + " (version INTEGER NOT NULL, role_refresh INTEGER NOT NULL DEFAULT 0)");
             ExecuteNonQuery("DELETE FROM " + DBVersionTableName);
-            ExecuteNonQuery("INSERT INTO " + DBVersionTableName + " (version) VALUES (@version)", new SqliteParameter("@version", DB_VERSION));
+            ExecuteNonQuery("INSERT INTO " + DBVersionTableName + " (version, role_refresh) VALUES (@version, 1)", new SqliteParameter("@version", DB_VERSION));
             transaction.Commit();
         }
         catch (Exception e)
@@ -172,7 +186,7 @@ public class SQLiteHelper
             return;
         }
         Debug.Log(TAG + "database upgraded from " + version + " to " + DB_VERSION);
-        isUpgradeDBFrom0to1 = true;
+        roleRefreshPending = true;
     }
 
     /// <summary>

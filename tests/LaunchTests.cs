@@ -52,7 +52,8 @@ public class LaunchTests
         string data = HostRun.NewData();
         string output = HostRun.App(data, "wait 1\nshow Canvas\nwait 2\nshow Canvas", "--language German");
         Assert.Contains("titleText \"Galvorio-Produkte mit Leichtigkeit kennenlernen\"", output);
-        Assert.Contains("  TipMenu\n    ToggleGroups", output);
+        Assert.Contains("  TipMenu\n    ToggleGroups\n      btnEnterprise\n        enterpriseText \"Unternehmen\"\n      btnCarrier\n        carrierText \"Betreiber\"\n"
+            + "    StopPromptTog [off]\n      Label \"Bitte nicht erneut auffordern\"\n    btnGo\n      Text \"OK\"", output);
         Assert.True(File.Exists(Path.Combine(data, "u3ddatebase.db")));
     }
 
@@ -118,7 +119,7 @@ public class LaunchTests
         string output = HostRun.App(data, "wait 2.5\nclick btnGo\nwait 0.2\nshow TipMenu\ntoggle btnCarrier on\nwait 0.1\nshow btnCarrier\nclick btnGo\nwait 0.2\nshow Canvas");
         int go = output.IndexOf("TipMenu\n  ToggleGroups");
         Assert.True(go >= 0 && go < output.IndexOf("Loaded scene GALVORIO"), output);
-        Assert.Contains("btnCarrier [on]\n  carrierText\n  CheckIcon\n  item\n", output);
+        Assert.Contains("btnCarrier [on]\n  carrierText \"运营商用户\"\n  CheckIcon\n  item\n", output);
         Assert.Equal("2", Sql(data, "SELECT role_type FROM t_system_value"));
         Assert.False(File.Exists(Path.Combine(data, "playerprefs.txt")) && File.ReadAllText(Path.Combine(data, "playerprefs.txt")).Contains("IsPrompt"));
     }

@@ -146,4 +146,21 @@ public class SyncTests
             Assert.Equal("1009|1", LaunchTests.Sql(data, "SELECT id, role FROM t_product_info WHERE id = 1009"));
         }
     }
+
+    [Fact]
+    public void RoleRefreshThatFailedAfterTheV0UpgradeRunsOnTheNextLaunch()
+    {
+        string data = Prompted();
+        LaunchTests.V0Database(data);
+        // No server: the upgrade commits, the role refresh fails and stays pending.
+        Assert.Contains("SQLiteHelper: database upgraded from 0 to 1", HostRun.App(data, "wait 1.5", English));
+        Assert.Equal("1001|3", LaunchTests.Sql(data, "SELECT id, role FROM t_product_info WHERE id = 1001"));
+        using (var server = new HostRun.Server())
+        {
+            string output = HostRun.App(data, "wait 1.5", English, server.Url);
+            Assert.Contains("updateProInfo: get role data in protype table from server -> update data from server to local batabase success!", output);
+            Assert.Equal("1001|2", LaunchTests.Sql(data, "SELECT id, role FROM t_product_info WHERE id = 1001"));
+            Assert.Equal("0", LaunchTests.Sql(data, "SELECT role_refresh FROM t_db_version"));
+        }
+    }
 }

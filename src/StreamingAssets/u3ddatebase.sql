@@ -68,8 +68,10 @@ CREATE TABLE t_system_value (
 );
 INSERT INTO t_system_value (system_language, local_language, wifi_only_download, role_type) VALUES (-1, 1, 0, NULL);
 
--- Schema version, read and written by SQLiteHelper.upgradeDBIfNeed.
+-- Schema version, read and written by SQLiteHelper.upgradeDBIfNeed. role_refresh 1: the role
+-- refresh after the upgrade from version 0 has not succeeded yet (SQLiteHelper.isUpgradeDBFrom0to1).
 CREATE TABLE t_db_version (
-    version INTEGER NOT NULL
+    version INTEGER NOT NULL,
+    role_refresh INTEGER NOT NULL DEFAULT 0
 );
 INSERT INTO t_db_version (version) VALUES (1);

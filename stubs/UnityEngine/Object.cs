@@ -23,7 +23,8 @@ namespace UnityEngine
 
         public override string ToString() { return name + " (" + GetType().Name + ")"; }
 
-        static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed; }
+        /// <summary>A destroyed object, and a component made with new (on no GameObject), compare equal to null, as in Unity.</summary>
+        static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed || o is Component c && c.owner == null; }
 
         public static bool operator ==(Object a, Object b)
         {
@@ -36,7 +37,7 @@ namespace UnityEngine
 
         public static implicit operator bool(Object o) { return !IsNull(o); }
 
-        public override bool Equals(object other) { return other is Object o ? this == o : other == null && destroyed; }
+        public override bool Equals(object other) { return other is Object o ? this == o : other == null && IsNull(this); }
 
         public override int GetHashCode() { return id; }
 
