@@ -30,6 +30,7 @@ public class CloudTextHandler
     private float mCurrentLineWidth = 0f;
     private int mCurrentCharacterWidth = 0;
     private int mCurrentFontSize = 60;
+    private int mOuterFontSize = 60;
 	private float mTextWidth = 900f;
     private int typeValue = 0;
     private Entrity mCurrentEntrity = null;
@@ -176,6 +177,8 @@ public class CloudTextHandler
 		{
 			entiretyStr = text.Substring(startIndex, "<color=#ff0000><size=60>".Length);
 
+			mOuterFontSize = mCurrentFontSize;
+
 			// Reads the two characters right after "size=". For example, "...<size=48>" sets the
 			// font size to 48. A one- or three-digit size breaks the parse.
 			mCurrentFontSize = int.Parse(entiretyStr.Substring("<color=#ff0000><size=6".Length - 1, 2));
@@ -194,6 +197,8 @@ public class CloudTextHandler
 		if (startIndex + "</size></color>".Length <= text.Length && text.Substring (startIndex, "</size></color>".Length) == "</size></color>")
 		{
 			entiretyStr = "</size></color>";
+			mCurrentFontSize = mOuterFontSize;
+			mText.fontSize = mCurrentFontSize;
 			return true;
 		}
 		return false;
