@@ -115,6 +115,8 @@ public class ConfigParse : MonoBehaviour {
 
 	private UIView mCurrentView = null;
 
+	private Tween mPlayTween = null;
+
 	private GameObject loadPanel;
 	private GameObject loadAnimationObj;
 
@@ -429,6 +431,10 @@ public class ConfigParse : MonoBehaviour {
 
 				mIsLoadAb = true;
 				yield return mWwwAssetsBundle;
+				if (!string.IsNullOrEmpty (mWwwAssetsBundle.error) || mWwwAssetsBundle.assetBundle == null) {
+					mIsNetworkError = true;
+					yield break;
+				}
 				mRoot = ((GameObject)GameObject.Instantiate(mWwwAssetsBundle.assetBundle.LoadAsset<GameObject>(proName)));
 			} else {
 				String url = Server.getFileWWWUrl(WWW.EscapeURL(mProductName)+ "/" + WWW.EscapeURL(mProductName) + platform + ".unity3d");
@@ -436,6 +442,10 @@ public class ConfigParse : MonoBehaviour {
 
 				mIsLoadAb = true;
 				yield return mWwwAssetsBundle;
+				if (!string.IsNullOrEmpty (mWwwAssetsBundle.error) || mWwwAssetsBundle.assetBundle == null) {
+					mIsNetworkError = true;
+					yield break;
+				}
 				mRoot = ((GameObject)GameObject.Instantiate(mWwwAssetsBundle.assetBundle.LoadAsset<GameObject>(mProductName)));
 			}
 
@@ -1754,6 +1764,10 @@ public class ConfigParse : MonoBehaviour {
 	/// Each press toggles play, and play always restarts from the first view.
 	/// </summary>
 	private void onPlayClick(GameObject obj) {
+		if (mPlayTween != null && mPlayTween.IsActive ()) {
+			mPlayTween.Kill ();
+		}
+		mPlayTween = null;
 		this.mCurrentIndex = 0;
 		this.mIsStartPlay = !mIsStartPlay;
 		mTopTouchPanel.SetActive (false);
@@ -1772,7 +1786,7 @@ public class ConfigParse : MonoBehaviour {
 	private void play() {
 		// Auto-play steps through mMonoList in config order, one view per call, and schedules the
 		// next call after the shown view's mPlayDuration. It does nothing once mIsStartPlay is
-		// false, so a pending delayed call left over from a stopped play ends harmlessly.
+		// false, and onPlayClick kills any pending delayed call before play starts again.
 		if (mIsStartPlay && this.mCurrentIndex < this.mPanelCount) {
 
 			// Play is stopped before the last view is shown. The last view still appears, and its
@@ -1799,7 +1813,7 @@ public class ConfigParse : MonoBehaviour {
 				mCurrentView.showView ();
 				showDropdownUpAndDownImage (mCurrentView.mIndex);
 				setText (mCurrentView.mModuleName);
-				DOVirtual.DelayedCall (mMonoList [this.mCurrentIndex - 1].mPlayDuration, () => {
+				mPlayTween = DOVirtual.DelayedCall (mMonoList [this.mCurrentIndex - 1].mPlayDuration, () => {
 					this.play ();
 				});
 			}
@@ -1871,7 +1885,7 @@ public class ConfigParse : MonoBehaviour {
 		if (mLoadNotifier != null) {
 			mLoadNotifier.bStopDownload = true;
 		}
-		if (singleProductInfo.pro_key.Contains("ARDCN") || singleProductInfo.scenecIndex == 2) {
+		if (singleProductInfo != null && (singleProductInfo.pro_key.Contains("ARDCN") || singleProductInfo.scenecIndex == 2)) {
 			UnityEngine.SceneManagement.SceneManager.LoadScene ("DcnSingleProduct");
 
 			Screen.orientation = ScreenOrientation.LandscapeLeft;

@@ -66,13 +66,18 @@ public class ViewerTests
         string output = HostRun.App(data, "wait 3\nshow Root/UIRoot/Canvas/productInfo:Panel", "--scene SingleProduct --product ma5671 --streaming " + streaming);
         Assert.Contains("name:Text \"<color=#ff0000>MA5671(4GE, PoE)</color>\"", output);
         Assert.Equal(5, Regex.Matches(output, "keypoint:Button\\(Clone\\)\n").Count);
+        // A product with no bundle there: the network error panel, not an endless spinner.
+        output = HostRun.App(data, "wait 0.5\nscene SingleProduct\nwait 3\nshow LoadAnimation", "--product ma5620 --streaming " + streaming);
+        Assert.Contains("        panel:neterror\n", output);
     }
 
     [Fact]
     public void BuiltInConfigsShowTheirOwnTextsInChineseAndTheOverridesInEnglish()
     {
-        string zh = BuiltIn("config_osn902", "show RootNative/UIRoot/Canvas");
+        string zh = BuiltIn("config_osn902", "show RootNative/UIRoot/Canvas\nkey Escape\nwait 1");
         Assert.Contains("moduleDes:Text \"GALVORIO OSN902是针对数据中心互联应用而定\\n制的波分传输平台", zh);
+        // Back from a built-in config, which has no product, goes to the main scene.
+        Assert.Contains("Loaded scene GALVORIO", zh);
         Assert.Contains("  light:Panel\n    first:Image\n      cn\n", zh);
         Assert.DoesNotContain("Product Info", zh);
 

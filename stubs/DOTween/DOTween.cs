@@ -59,6 +59,11 @@ namespace DG.Tweening
             killed = true;
         }
 
+        public bool IsActive()
+        {
+            return !done && !killed;
+        }
+
         public void Complete()
         {
             Goto(duration);
