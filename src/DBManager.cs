@@ -301,13 +301,16 @@ public class DBManager
                 {
                     Debug.Log(TAG + "SetProAttention Exception = " + e.Message + "\n" + e + "\n" + e.StackTrace);
                     mTransaction.Rollback();
+                    mTransaction = null;
                 }
                 finally
                 {
-                    // Commit runs in finally even after a Rollback in the catch block, so the
-                    // failure path calls Commit on a transaction that has already been rolled
-                    // back.
-                    mTransaction.Commit();
+                    // Commit runs in finally only when the catch block has not already rolled
+                    // back and cleared the transaction.
+                    if (mTransaction != null)
+                    {
+                        mTransaction.Commit();
+                    }
                 }
             }
             
@@ -345,10 +348,14 @@ public class DBManager
                 {
                     Debug.Log(TAG + "SetProAttention Exception = " + e.Message + "\n" + e + "\n" + e.StackTrace);
                     mTransaction.Rollback();
+                    mTransaction = null;
                 }
                 finally
                 {
-                    mTransaction.Commit();
+                    if (mTransaction != null)
+                    {
+                        mTransaction.Commit();
+                    }
                 }
             }
 
@@ -406,6 +413,7 @@ public class DBManager
                         if (mTransaction != null)
                         {
                             mTransaction.Rollback();
+                            mTransaction = null;
                         }
                     }
                     finally
@@ -448,6 +456,7 @@ public class DBManager
                         if (mTransaction != null)
                         {
                             mTransaction.Rollback();
+                            mTransaction = null;
                         }
                     }
                     finally
@@ -756,6 +765,7 @@ public class DBManager
             if (mTransaction != null)
             {
                 mTransaction.Rollback();
+                mTransaction = null;
             }
         }
         finally
@@ -1005,6 +1015,7 @@ public class DBManager
             if (mTransaction != null)
             {
                 mTransaction.Rollback();
+                mTransaction = null;
             }
         }
         finally
