@@ -456,6 +456,7 @@ public class DBReady
 
 				//参数绑定
 				for(int x = 0; x < productInfoList.Count; x++) {
+					command.Parameters.Clear();
 					command.Parameters.Add(new SqliteParameter("@id", DbType.Int32));
 					command.Parameters.Add(new SqliteParameter("@type_id", DbType.Int32));
 					command.Parameters.Add(new SqliteParameter("@language", DbType.Int32));
