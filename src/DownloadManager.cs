@@ -98,10 +98,12 @@ public class DownloadManager
         if (downloadEvent == DownloadEvent.OnConnectionTimedOut)
         {
             Debug.Log("OnConnectionTimedOut");
+            StopDownload();
         }
         else if (downloadEvent == DownloadEvent.OnTimedOut)
         {
             Debug.Log("OnTimedOut");
+            StopDownload();
         }
         else if (downloadEvent == DownloadEvent.OnFinished)
         {
