@@ -79,6 +79,12 @@ public class FixTextStyle {
 			} 
 			else if ((check1(c) == true) && charWidth == 0) 
 			{
+				if (result.Length == 0 || result[result.Length - 1] == '\n')
+				{
+					result += c;
+					charWidth = info.advance;
+					continue;
+				}
 				char f = result[result.Length - 1];
 				result = result.Substring(0, result.Length - 1);
 				result = result + "\n" + f + c.ToString();
@@ -132,6 +138,7 @@ public class FixTextStyle {
 	/// </summary>
 	public static string fixValue(Text textCom, string text, int widthValue) {
 		int fontsize = Mathf.CeilToInt (60f * (1f * Screen.height / Screen.width) / 1.78f);
+		int nBaseFontSize = fontsize;
 		textCom.text = text;
 		var font = textCom.font;
 		font.RequestCharactersInTexture(text, fontsize, textCom.fontStyle);
@@ -188,6 +195,11 @@ public class FixTextStyle {
 
 						result += nFontSize.ToString();
 					}
+				}
+				else if (result.EndsWith("</size"))
+				{
+					fontsize = nBaseFontSize;
+					font.RequestCharactersInTexture(text, fontsize, textCom.fontStyle);
 				}
 
 				nMarkIndex = 0;
@@ -259,6 +271,12 @@ public class FixTextStyle {
 			} 
 			else if ((check1(c) == true) && charWidth == 0) 
 			{
+				if (result.Length == 0 || result[result.Length - 1] == '\n')
+				{
+					result += c;
+					charWidth = info.advance;
+					continue;
+				}
 				char f = result[result.Length - 1];
 				result = result.Substring(0, result.Length - 1);
 				result = result + "\n" + f + c.ToString();
