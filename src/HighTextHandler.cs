@@ -29,6 +29,8 @@ public class HighTextHandler
     private int mCurrentCharacterWidth;
     private CharacterInfo mInfo = new CharacterInfo();
     private int mCurrentFontSize = 60;
+    private int mFontSizeBeforeTag;
+    private int mTextSizeBeforeTag;
     private float mTextWidth = 1199;
     /// <summary>
     /// Characters that must not begin a wrapped line. Consecutive ones are grouped into one run of
@@ -162,7 +164,9 @@ public class HighTextHandler
         if (startIndex + "<color=#ff0000><size=60>".Length <= text.Length&& text.Substring(startIndex, "<color".Length) == "<color")
         {
             entiretyStr = text.Substring(startIndex, "<color=#ff0000><size=60>".Length);
-            // Later character widths are measured at this size until the next opening tag is
+            mFontSizeBeforeTag = mCurrentFontSize;
+            mTextSizeBeforeTag = mText.fontSize;
+            // Later character widths are measured at this size until the closing tag is
             // found.
             mCurrentFontSize = int.Parse(entiretyStr.Substring("<color=#ff0000><size=6".Length-1,2));
             // The tag is rebuilt from the parsed number. A one-digit size such as "<size=8>" would
@@ -177,6 +181,8 @@ public class HighTextHandler
         else if (startIndex + "</size></color>".Length <= text.Length && text.Substring(startIndex, "</size></color>".Length) == "</size></color>")
         {
             entiretyStr = "</size></color>";
+            mCurrentFontSize = mFontSizeBeforeTag;
+            mText.fontSize = mTextSizeBeforeTag;
             return true;
         }
         return false;
@@ -235,6 +241,8 @@ public class HighTextHandler
     private void splitEntrity()
     {
         string text;
+        mFontSizeBeforeTag = mCurrentFontSize;
+        mTextSizeBeforeTag = mText.fontSize;
         for (int i = 0; i < mInput.Length; i++)
         {
             char character = mInput[i];
