@@ -13,6 +13,7 @@ public class HttpTest : MonoBehaviour
 	void Start ()
     {
         Debug.Log(Application.persistentDataPath);
+        File.Delete(Application.persistentDataPath + "/123.rar");
         string url = Server.Address("http://files.example/ProductAPI/rest/file/get?fileId=5632");
         HTTPRequest httpRequest = new HTTPRequest(new System.Uri(url), delegate(HTTPRequest req, BestHTTP.HTTPResponse resp) {
             if (resp!=null)
@@ -21,8 +22,8 @@ public class HttpTest : MonoBehaviour
                 // batch is appended to the file.
                 List<byte[]> bytesStreaming = resp.GetStreamedFragments();
 
-                // FileMode.Append extends a file left from an earlier run rather than replacing
-                // it.
+                // FileMode.Append adds each batch to the file, which Start cleared of an earlier
+                // run's download.
                 using (FileStream stream = new FileStream(Application.persistentDataPath + "/123.rar", FileMode.Append))
                 {
                     if (bytesStreaming != null)
@@ -73,7 +74,7 @@ public class HttpTest : MonoBehaviour
 
         });
         
-        // This timeout counts for a streamed request only because EnableTimoutForStreaming is set
+        // This timeout does not count for a streamed request, as EnableTimoutForStreaming is off
         // below.
         httpRequest.Timeout = System.TimeSpan.FromSeconds(5);
         httpRequest.UseStreaming = true;
@@ -83,7 +84,7 @@ public class HttpTest : MonoBehaviour
 
         httpRequest.OnProgress = OnDownloadProgress;
 
-        httpRequest.EnableTimoutForStreaming = true;
+        httpRequest.EnableTimoutForStreaming = false;
 
         httpRequest.Send();
              Debug.Log("send");

@@ -195,6 +195,11 @@ public class DownloadTests
             output = HostRun.App(data, "wait 1", "--scene HttpTest", server.Url);
             Assert.Contains("OnDownloadProgress Downloaded: 100.00%\nDownload finished!\nRequest Finished Successfully!", output);
             Assert.Equal(Package, Entries(Path.Combine(data, "123.rar")));
+            // A second start replaces the file rather than appending to it (the server zips the
+            // package anew, so its size may differ by a byte).
+            long size = new FileInfo(Path.Combine(data, "123.rar")).Length;
+            HostRun.App(data, "wait 1", "--scene HttpTest", server.Url);
+            Assert.InRange(new FileInfo(Path.Combine(data, "123.rar")).Length, size - 8, size + 8);
 
             data = HostRun.NewData();
             output = HostRun.App(data, "wait 0.2\nshow ButtonClick\nclick ButtonAdd\nwait 0.5\nshow ButtonClick\nclick ButtonAdd\nclick ButtonRemove\nwait 0.3\n"
