@@ -237,9 +237,15 @@ public class LightModuleAction
         var drag1 = mUI.transform.Find("drag1").gameObject;
         var drag2 = mUI.transform.Find("drag2").gameObject;
         // Re-resolved on every show so a language change since init is picked up. The stored
-        // origin positions still come from init.
+        // origin positions and thresholds are taken again from the resolved images.
+        mLightImage1.transform.localPosition = mOriginLightModuleContentPos1;
+        mLightImage2.transform.localPosition = mOriginLightModuleContentPos2;
         mLightImage1 = drag1.transform.Find(ConfigParse.sLanguage == 1 ? "cn" : "en").gameObject;
         mLightImage2 = drag2.transform.Find(ConfigParse.sLanguage == 1 ? "cn" : "en").gameObject;
+        mOriginLightModuleContentPos1 = mLightImage1.transform.localPosition;
+        mOriginLightModuleContentPos2 = mLightImage2.transform.localPosition;
+        mLightModulethreshold1 = mLightImage1.GetComponent<RectTransform>().rect.height - drag1.GetComponent<RectTransform>().rect.height;
+        mLightModulethreshold2 = mLightImage2.GetComponent<RectTransform>().rect.height - drag2.GetComponent<RectTransform>().rect.height;
         var arrowButton1 = mUI.transform.Find("arrow1:Image").gameObject;
         var arrowButton2 = mUI.transform.Find("arrow2:Image").gameObject;
         image1.SetActive(false);
