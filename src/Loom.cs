@@ -26,7 +26,14 @@ public class Loom : MonoBehaviour
         {
             for (int i = 0; i < sActionList.Count; i++)
             {
-                sActionList[i].Invoke();
+                try
+                {
+                    sActionList[i].Invoke();
+                }
+                catch (System.Exception e)
+                {
+                    Debug.LogException(e);
+                }
             }
             sActionList.Clear();
         }
