@@ -84,8 +84,8 @@ public class ModuleDescriptionAction
 				{
 					foreach(string path in mKeyPointTwinkleCubePath)
 					{
-						// Missing twinkle paths are skipped here; the second-description branch
-						// below has no such check and throws on a path that is not found.
+						// Missing twinkle paths are skipped here, as in the second-description
+						// branch below.
 						if(mUIView.getModel().transform.Find(path))
 						{
 							mUIView.getModel().transform.Find(path).gameObject.SetActive(false);
@@ -152,7 +152,10 @@ public class ModuleDescriptionAction
 				{
 					foreach(string path in mKeyPointTwinkleCubePath)
 					{
-						mUIView.getModel().transform.Find(path).gameObject.SetActive(false);
+						if(mUIView.getModel().transform.Find(path))
+						{
+							mUIView.getModel().transform.Find(path).gameObject.SetActive(false);
+						}
 					}
 				}
 				showModuleDescriptionUI(true);
