@@ -7,7 +7,7 @@ public class MoreProduct : MonoBehaviour {
 	// Use this for initialization
 	void Start ()
     {
-        if (!mIsLoadMoreProductInterface)
+        if (!mIsLoadMoreProductInterface || mRoot == null)
         {
             mIsLoadMoreProductInterface = true;
             var mainUI = Resources.Load("AlroRex") as GameObject;
