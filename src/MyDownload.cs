@@ -636,7 +636,8 @@ public class MyDownload : MonoBehaviour
         obj.GetComponent<Toggle>().onValueChanged.AddListener((bool bActive) =>
         {
             //在下载过程中限制
-            if (MapDownloadedUI[pro.id].downloadTask != null && MapDownloadedUI[pro.id].downloadTask.IsStartDownloading())
+            DownloadTask runningTask = DownloadManager.Instance.GetDownloadTask(pro.pro_key);
+            if (runningTask != null && runningTask.IsStartDownloading())
             {
                 return;
             }
@@ -647,7 +648,8 @@ public class MyDownload : MonoBehaviour
                 int nDownloadCount = 0;
                 foreach (KeyValuePair<int, ProductUIWarpper> kvp in MapDownloadedUI)
                 {
-                    if (kvp.Value.downloadTask != null && kvp.Value.downloadTask.IsStartDownloading())
+                    DownloadTask downloadTask = DownloadManager.Instance.GetDownloadTask(kvp.Value.proInfo.pro_key);
+                    if (downloadTask != null && downloadTask.IsStartDownloading())
                     {
                         ++nDownloadCount;
                     }
