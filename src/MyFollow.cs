@@ -631,6 +631,7 @@ public class MyFollow : MonoBehaviour
         BtnChooseAll.SetActive(true);
         BtnChooseAll.transform.Find("Checkmark").gameObject.SetActive(false);
         BtnChooseAll.transform.Find("Background").gameObject.SetActive(true);
+        ModifyEditBtn(EDIT_BTN_STATUS.COMPLETE);
         Toggle[] toggles = FollowedContent.GetComponentsInChildren<Toggle>();
         foreach (Toggle toggle in toggles)
         {
@@ -647,7 +648,6 @@ public class MyFollow : MonoBehaviour
         rectSize.y = rectSize.y - Mathf.Abs(BtnChooseAll.GetComponent<RectTransform>().rect.y);
         Debug.Log("大小的是：" + BtnChooseAll.GetComponent<RectTransform>().rect.y);
         gameObject.transform.Find("Panel/FollowedView/ScrollView").gameObject.GetComponent<RectTransform>().sizeDelta = rectSize;
-        ModifyEditBtn(EDIT_BTN_STATUS.COMPLETE);
     }
 
     /// <summary>

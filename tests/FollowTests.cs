@@ -32,6 +32,11 @@ public class FollowTests
                 + "          rightimage\n        Leaf(Clone) [off]\n          Label \"NE05E-SM Router\"\n          rightimage\n", output);
             Assert.Contains("Loaded scene SingleProduct", output);
             Assert.DoesNotContain("AlroRex(Clone)", output.Substring(output.LastIndexOf("\nUI\n")));
+            // Back from the tapped row, Edit enters selection mode instead of opening the product again.
+            output = HostRun.App(data, Start + OpenFromPerson + "click NE05E-SM Router\nwait 1\nkey Escape\nwait 1\n" + OpenFromPerson + "click Btn:Edit\nwait 0.5\nshow FollowProduct",
+                "--language English", server.Url);
+            Assert.Equal(2, output.Split("Loaded scene SingleProduct").Length);
+            Assert.Contains("  Btn:Complete\n", output.Substring(output.LastIndexOf("\nFollowProduct\n")));
         }
     }
 
