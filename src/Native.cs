@@ -74,6 +74,7 @@ public class Native
         {
             writer = fileInfo.OpenWrite();
             writer.Write(buf, 0, buf.Length);
+            writer.SetLength(buf.Length);
         }
         else
         {
