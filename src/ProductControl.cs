@@ -657,7 +657,7 @@ public class ProductControl : MonoBehaviour
 
         // The back key is ignored while iscanback is false, that is, while the cache dialog or its
         // progress panel is open.
-        if (Input.GetKeyDown(KeyCode.Escape) && iscanback==true)
+        if (Input.GetKeyDown(KeyCode.Escape) && iscanback==true && !mIsFinishLoad)
         {
             Closepanel();
         }

@@ -105,7 +105,7 @@ public class MainScreenTests
         using (var server = new HostRun.Server())
         {
             string data = HostRun.NewData();
-            string output = HostRun.App(data, Start + Settings + "click panel:set/language\nclick enbutton\nclick button:confirmfinish\nwait 2.5\n"
+            string output = HostRun.App(data, Start + Settings + "click panel:set/language\nclick enbutton\nclick button:confirmfinish\nkey Escape\nwait 2.5\n"
                 + "show panel:set\nclick about\nshow panel:about\nkey Escape\nkey Escape\nkey Escape\nwait 0.2\nshow panel:product", "", server.Url);
             Assert.Equal("2", Sql(data, "SELECT local_language FROM t_system_value"));
             Assert.Contains("language\n    Text \"Language\"\n    englishText \"English\"\n", output);
