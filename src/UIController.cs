@@ -60,7 +60,7 @@ public class BoxButtonAction
 
     public void createBoxButton()
     {
-        Object.Destroy(mBoxCube);
+        mBoxCube = null;
         Object.Destroy(mBoxClickButton);
 
         mBoxCube = mUIView.getModel().transform.Find(mBoxCubePath).gameObject;
