@@ -726,7 +726,10 @@ public class UIView : MonoBehaviour
             MouseInput.getInstance().Start(mCamera3d.transform, mModel.transform, this);
         }
 
-        // Unlike the other show paths, the animation and sanre paths are not looked up again here.
+        if (mHasAnimation) {
+            mAnimationModel = mModel.transform.Find(mAnimationRootPath).gameObject;
+        }
+        // Unlike the other show paths, the sanre path is not looked up again here.
         mKeyPointAction.showView3();
         mProductInfoToSubModuleAction.createPopPointButton();
         DOVirtual.DelayedCall(mAnimationTime * 2, () => {
