@@ -254,11 +254,11 @@ public class config_AP8130DN : JsonTestData
 	[{'path': 'UIRoot/Canvas/especialandvalue:Panel/drag/Text', 
 	  'text': 
 '<type=2/>
-<body>Complies with 802.11ac.</body>
+<body>Complies with 802.11ac wave2.</body>
 
-<body>Supports 3x3 MIMO.</body>
+<body>Supports 4x4 MU-MIMO.</body>
 
-<body>Supports dual-5G.</body>
+<body>Provides services on the 2.4 GHz and 5 GHz radios simultaneously, with rates of up to 800 Mbps on 2.4 GHz, 1.73 Gbps on 5 GHz, and 2.53 Gbps for the device.</body>
 
 <body>Provides comprehensive user access control capability and controls user access based on user group policies.</body>
 
