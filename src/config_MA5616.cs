@@ -179,9 +179,10 @@ ESC： 监控串口（RJ45接口），连接到监控设备的串口。',
 'mHasSubView': 'true',
 'mIsMenuView': 'true',
 			'mHasModuleDescriptionText':'true',
-			'mModuleDescriptionText': 'HOptiX OSN 9800是面向100G及超100G时代的新一代大容量、智能化、融合光与分组功能的OTN产品。
-			基于业界领先的T比特统一交换芯片，可灵活处理OTN/VC/PKT各类型颗粒。高集成度，模块化设计，支持100M~100GE任意业务接入，100G/400G/1T/2T大管道传送，并集成MPLS-TP功能，从容应对云时代数据流量的爆发式增长。',
-			'mModuleDescriptionTitle': 'OSN 9800 U32',
+			'mModuleDescriptionText': '华为公司SmartAX MA5616多业务接入设备（以下简称<element>MA5616）</element>是业界领先的灵活混配式PON/10G PON远端多业务MDU产品，接口齐全，满足多种业务需求。主要应用于FTTB/FTTC建设场景，也可用于mini DSLAM/mini MSAN建设。
+
+产品采用宽温域、低功耗、无噪声设计，并具备高接入密度、高可靠性能、绿色节能等特点，适用于楼道安装/机柜安装、室内应用/室外应用等多种场景。',
+			'mModuleDescriptionTitle': 'MA5616',
 			'mHasKeyPoint':'false',
 			'mKeyPointPath':[],
 			'mDesText':[],
@@ -544,10 +545,10 @@ The MA5818 can be used in fiber to the building (FTTB), fiber to the curb (FTTC)
 'mHasSubView': 'true',
 'mIsMenuView': 'true',
 			'mHasModuleDescriptionText':'true',
-			'mModuleDescriptionText': 'HOptiX OSN 9800是面向100G及超100G时代的新一代大容量、智能化、融合光与分组功能的OTN产品。
+			'mModuleDescriptionText': '华为公司SmartAX MA5616多业务接入设备（以下简称<element>MA5616）</element>是业界领先的灵活混配式PON/10G PON远端多业务MDU产品，接口齐全，满足多种业务需求。主要应用于FTTB/FTTC建设场景，也可用于mini DSLAM/mini MSAN建设。
 
-			基于业界领先的T比特统一交换芯片，可灵活处理OTN/VC/PKT各类型颗粒。高集成度，模块化设计，支持100M~100GE任意业务接入，100G/400G/1T/2T大管道传送，并集成MPLS-TP功能，从容应对云时代数据流量的爆发式增长。',
-			'mModuleDescriptionTitle': 'OSN 9800 U32',
+产品采用宽温域、低功耗、无噪声设计，并具备高接入密度、高可靠性能、绿色节能等特点，适用于楼道安装/机柜安装、室内应用/室外应用等多种场景。',
+			'mModuleDescriptionTitle': 'MA5616',
 			'mHasKeyPoint':'false',
 			'mKeyPointPath':['keypointlist/Cubekeypoint0','keypointlist/Cubekeypoint1','keypointlist/Cubekeypoint2','keypointlist/Cubekeypoint3','keypointlist/Cubekeypoint4','keypointlist/Cubekeypoint5'],
 			'mDesText':[
