@@ -257,9 +257,9 @@ public class config_MA5800_X2 : JsonTestData
         "'mHasSubView': 'true',\r\n" +
         "'mIsMenuView': 'true',\r\n" +
 		"			'mHasModuleDescriptionText':'true',\r\n" +
-		"			'mModuleDescriptionText': 'HOptiX OSN 9800是面向100G及超100G时代的新一代大容量、智能化、融合光与分组功能的OTN产品。\r\n" +
-        "			基于业界领先的T比特统一交换芯片，可灵活处理OTN/VC/PKT各类型颗粒。高集成度，模块化设计，支持100M~100GE任意业务接入，100G/400G/1T/2T大管道传送，并集成MPLS-TP功能，从容应对云时代数据流量的爆发式增长。',\r\n" +
-		"			'mModuleDescriptionTitle': 'OSN 9800 U32',\r\n" +
+		"			'mModuleDescriptionText': 'SmartAX MA5800多业务接入设备是业界首个分布式架构的智能汇聚OLT平台，定位为面向NG-PON的下一代OLT。\r\n" +
+        "\r\nMA5800-X2为小规格业务框，提供GPON、10G GPON、EPON、10G EPON、P2P GE和10GE接入，支持包括FTTH、FTTD、FTTB、FTTC以及D-CCAP在内的多种建网模式。',\r\n" +
+		"			'mModuleDescriptionTitle': '业务板',\r\n" +
 		"			'mHasKeyPoint':'false',\r\n" +
 		"			'mKeyPointPath':[],\r\n" +
 		"			'mDesText':[],\r\n" +
