@@ -89,9 +89,14 @@ public class config_OSN1500A : JsonTestData {
 "'mHasSubView': 'true',\r\n" +
 "'mIsMenuView': 'true',\r\n" +
 "\t\t\t'mHasModuleDescriptionText':'true',\r\n" +
-"\t\t\t'mModuleDescriptionText': 'HOptiX OSN 9800是面向100G及超100G时代的新一代大容量、智能化、融合光与分组功能的OTN产品。\r\n" +
-"\t\t\t基于业界领先的T比特统一交换芯片，可灵活处理OTN/VC/PKT各类型颗粒。高集成度，模块化设计，支持100M~100GE任意业务接入，100G/400G/1T/2T大管道传送，并集成MPLS-TP功能，从容应对云时代数据流量的爆发式增长。',\r\n" +
-"\t\t\t'mModuleDescriptionTitle': 'OSN 9800 U32',\r\n" +
+"\t\t\t'mModuleDescriptionText': 'STM-16/STM-4智能MSTP设备。\r\n" +
+"\r\n" +
+"大容量： 60Gbit/s TDM高阶容量，20Gbit/s TDM低阶容量， 8Gbit/s的分组容量，10个业务处理槽位。\r\n" +
+"\r\n" +
+"高可靠：多层次的网络、设备以及业务保护。\r\n" +
+"\r\n" +
+"面向未来：单一设备支持分组及TDM业务。',\r\n" +
+"\t\t\t'mModuleDescriptionTitle': 'OSN 1500A',\r\n" +
 "\t\t\t'mHasKeyPoint':'false',\r\n" +
 "\t\t\t'mKeyPointPath':[],\r\n" +
 "\t\t\t'mDesText':[],\r\n" +
