@@ -95,9 +95,14 @@ public class config_OSN1500B : JsonTestData
 'mHasSubView': 'true',
 'mIsMenuView': 'true',
 			'mHasModuleDescriptionText':'true',
-			'mModuleDescriptionText': 'HOptiX OSN 9800是面向100G及超100G时代的新一代大容量、智能化、融合光与分组功能的OTN产品。
-			基于业界领先的T比特统一交换芯片，可灵活处理OTN/VC/PKT各类型颗粒。高集成度，模块化设计，支持100M~100GE任意业务接入，100G/400G/1T/2T大管道传送，并集成MPLS-TP功能，从容应对云时代数据流量的爆发式增长。',
-			'mModuleDescriptionTitle': 'OSN 9800 U32',
+			'mModuleDescriptionText': 'STM-16/STM-4智能MSTP设备。
+
+大容量： 60Gbit/s高阶容量，20Gbit/s低阶容量， 8Gbit/s的分组容量，12个业务处理槽位。
+
+高可靠：多层次的网络、设备以及业务保护。
+
+面向未来：单一设备支持分组及TDM业务。',
+			'mModuleDescriptionTitle': 'OSN 1500B',
 			'mHasKeyPoint':'false',
 			'mKeyPointPath':[],
 			'mDesText':[],
