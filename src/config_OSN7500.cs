@@ -117,9 +117,14 @@ public class config_OSN7500 : JsonTestData
 'mHasSubView': 'true',
 'mIsMenuView': 'true',
             'mHasModuleDescriptionText': 'true',
-'mModuleDescriptionText': 'HOptiX OSN 9800是面向100G及超100G时代的新一代大容量、智能化、融合光与分组功能的OTN产品。
-			基于业界领先的T比特统一交换芯片，可灵活处理OTN/VC/PKT各类型颗粒。高集成度，模块化设计，支持100M~100GE任意业务接入，100G/400G/1T/2T大管道传送，并集成MPLS-TP功能，从容应对云时代数据流量的爆发式增长。', 
-'mModuleDescriptionTitle': 'OSN 9800 U32', 
+'mModuleDescriptionText': '40G智能MSTP设备。
+
+大容量：360G TDM/160G分组统一交换，22个业务槽位。
+
+40G超宽带：单光口实现线路侧40G传送。
+
+面向未来：单一设备支持TDM及分组业务。', 
+'mModuleDescriptionTitle': 'OSN 7500', 
             'mHasKeyPoint': 'false',
             'mKeyPointPath': [
 'keypointlist/Cubekeypoint0',
