@@ -119,9 +119,14 @@ public class config_OSN7500II : JsonTestData
 'mHasSubView': 'true',
 'mIsMenuView': 'true',
 			'mHasModuleDescriptionText':'true',
-			'mModuleDescriptionText': 'HOptiX OSN 9800是面向100G及超100G时代的新一代大容量、智能化、融合光与分组功能的OTN产品。
-			基于业界领先的T比特统一交换芯片，可灵活处理OTN/VC/PKT各类型颗粒。高集成度，模块化设计，支持100M~100GE任意业务接入，100G/400G/1T/2T大管道传送，并集成MPLS-TP功能，从容应对云时代数据流量的爆发式增长。',
-			'mModuleDescriptionTitle': 'OSN 9800 U32',
+			'mModuleDescriptionText': '基于统一交换的汇聚&核心智能光交换系统。
+
+大容量：320G Packet/360G TDM统一交换，16个业务处理槽位和 16个接口槽位。
+
+超宽带：单光口实现线路侧40G传送。
+
+面向未来：560G OTN交叉，支持OTU-1和OTU-2/2e接口。',
+			'mModuleDescriptionTitle': 'OSN 7500 II',
 			'mHasKeyPoint':'false',
 			'mKeyPointPath':['keypointlist/Cubekeypoint0','keypointlist/Cubekeypoint1','keypointlist/Cubekeypoint2','keypointlist/Cubekeypoint3','keypointlist/Cubekeypoint4','keypointlist/Cubekeypoint5'],
 			'mDesText':[
@@ -199,7 +204,7 @@ public class config_OSN7500II : JsonTestData
 			'mPlayDuration':'4',
 			'mHasAnimation': 'true',
 			'mBackPointPath': 'TNN1HUNS3/popback',
-			'mAnimationModelName' : 'N3DX1',
+			'mAnimationModelName' : 'TNN1HUNS3',
 			'mAnimationPath': ['TNN1HUNS3'],
 			'mAnimationName': ['TNN1HUNS3'],
 			'mAnimationHidePath': ['waike', 'TNN1TOA', 'TNN1HSNQ2', 'TNN1EX2', 'N3DX1'],
