@@ -372,7 +372,7 @@ public class config_OSN8800T64 : JsonTestData
 '双向光监控信道和时钟传送板(带Advanced OTDR)，应用于实现对东、西两个方向的双路光监控信号的收发控制。传送并提取系统的开销信息，经处理后送至SCC单板。',
 			'mModuleDescriptionTitle': 'TN11AST2',
             'mHasmModulePopButton': 'true',
-			'mModulePopButtonPath': 'TN11AST2/TN11AST2_BackPoint',
+			'mModulePopButtonPath': 'TN12ST2/TN11AST2_BackPoint',
 			'mIsCloseAr': 'false',
 			'mIsCloseTianping': 'true',
 			'mIsCloseCollect': 'false',
