@@ -8,7 +8,7 @@ public class config_OSN9800M24 : JsonTestData {
 	/// string, like every flag ('true'/'false') and every number. 'mAnimationPath': 'null' is the
 	/// four-letter string, not a JSON null. The JSON uses single quotes because the value is a C#
 	/// verbatim string, where a double quote would have to be written twice. Line breaks inside a
-	/// value, as in the 'mDesText' and 'mModuleDescriptionText' of '业务板', stay in the text together
+	/// value, as in the 'mDesText' of '业务板', stay in the text together
 	/// with the tab indentation that follows them.
 	/// </summary>
 	public string jsonData = @"
@@ -100,9 +100,8 @@ public class config_OSN9800M24 : JsonTestData {
 'mHasSubView': 'true',
 'mIsMenuView': 'true',
 			'mHasModuleDescriptionText':'true',
-			'mModuleDescriptionText': 'HOptiX OSN 9800是面向100G及超100G时代的新一代大容量、智能化、融合光与分组功能的OTN产品。
-			基于业界领先的T比特统一交换芯片，可灵活处理OTN/VC/PKT各类型颗粒。高集成度，模块化设计，支持100M~100GE任意业务接入，100G/400G/1T/2T大管道传送，并集成MPLS-TP功能，从容应对云时代数据流量的爆发式增长。',
-			'mModuleDescriptionTitle': 'OSN 9800 U32',
+			'mModuleDescriptionText': 'OptiX OSN 9800 M24为汇聚层WDM/OTN产品，应用于城域综合业务接入场景，满足无线回传、集团客户专线和宽带承载应用。',
+			'mModuleDescriptionTitle': 'OSN 9800 M24',
 			'mHasKeyPoint':'false',
 			'mKeyPointPath':['keypointlist/Cubekeypoint0','keypointlist/Cubekeypoint1','keypointlist/Cubekeypoint2','keypointlist/Cubekeypoint3','keypointlist/Cubekeypoint4','keypointlist/Cubekeypoint5'],
 			'mDesText':[
