@@ -480,9 +480,8 @@ OUT1/IN1和GE电接口中的1接口共用同一个物理通道， OUT2/IN2和GE�
             'mIsMenuView': 'true',
 
 			'mHasModuleDescriptionText':'true',
-			'mModuleDescriptionText': 'HOptiX OSN 9800是面向100G及超100G时代的新一代大容量、智能化、融合光与分组功能的OTN产品。
-			基于业界领先的T比特统一交换芯片，可灵活处理OTN/VC/PKT各类型颗粒。高集成度，模块化设计，支持100M~100GE任意业务接入，100G/400G/1T/2T大管道传送，并集成MPLS-TP功能，从容应对云时代数据流量的爆发式增长。',
-			'mModuleDescriptionTitle': 'OSN 9800 U32',
+			'mModuleDescriptionText': 'ODU是RTN 910A的室外部分，完成信号的变频和功率放大等功能。',
+			'mModuleDescriptionTitle': 'ODU',
 			'mHasKeyPoint':'false',
 			'mKeyPointPath':['keypointlist/Cubekeypoint0','keypointlist/Cubekeypoint1','keypointlist/Cubekeypoint2','keypointlist/Cubekeypoint3','keypointlist/Cubekeypoint4','keypointlist/Cubekeypoint5'],
 			'mDesText':[
@@ -969,6 +968,11 @@ OUT1/IN1 and GE electrical port 1 share the same physical channel. OUT2/IN2 and 
 
 3/P1 and 4/P2 provide power over Ethernet.'],
 			'mKeyPointDesTitle':['FE/GE optical port','GE electrical port']
+},
+'ODU': {
+		    'mModuleName':'ODU',
+            'mModuleDescriptionText': 'The ODU, which is the outdoor unit of the RTN 910A, performs frequency conversion and power amplification for signals.',
+			'mModuleDescriptionTitle': 'ODU'
 },
 'XMC-2H ODU': {
 		    'mModuleName':'XMC-2H ODU',
