@@ -70,7 +70,7 @@ WAN指示灯：绿色常亮表明GE端口处于正常运行状态。'
 			'mIsOverviewInterface': 'true',
 			'mPopPointPath': ['poppoint/Cubepoint0','poppoint/Cubepoint1'],
 			'mPopModuleName': [ '1LTE-Lt-7','1ADSL-B/J'],
-			'mPopAnimationPath': ['1LTE_LT_7','1ADSL_B/J'],
+			'mPopAnimationPath': ['1LTE_LT_7','1ADSL'],
 			'mIsShowDownloadButton': 'true',
 			'mHasmModulePopButton': 'false',
 			'mBackPointPath': '',
