@@ -41,7 +41,7 @@ public class config_ma5603t : JsonTestData
 			'mIsOverviewInterface': 'true',
 			'mPopPointPath': ['poppointlist/Cubepoint0','poppointlist/Cubepoint1','poppointlist/Cubepoint2','poppointlist/Cubepoint3','poppointlist/Cubepoint4'],
 			'mPopModuleName': ['H805GPFD','H801XGBD','H802OPGE','H80DSDPM','主控板'],
-			'mPopAnimationPath': ['board-GPFD','board-XGBD','board-OPGE', 'board-SDPM', 'board-SCUK'],
+			'mPopAnimationPath': ['board-GPFD','board-XGBD','board-OPEG', 'board-SDPM', 'board-SCUK'],
 			'mIsShowDownloadButton': 'true',
 			'mHasmModulePopButton': 'false',
 			'mBackPointPath': '',
