@@ -202,9 +202,9 @@ MA5608T作为mini-OLT， 支持GPON、10G GPON、EPON、10G EPON、P2P 接入。
 'mHasSubView': 'true',
 'mIsMenuView': 'true',
 			'mHasModuleDescriptionText':'true',
-			'mModuleDescriptionText': 'HOptiX OSN 9800是面向100G及超100G时代的新一代大容量、智能化、融合光与分组功能的OTN产品。
-			基于业界领先的T比特统一交换芯片，可灵活处理OTN/VC/PKT各类型颗粒。高集成度，模块化设计，支持100M~100GE任意业务接入，100G/400G/1T/2T大管道传送，并集成MPLS-TP功能，从容应对云时代数据流量的爆发式增长。',
-			'mModuleDescriptionTitle': 'OSN 9800 U32',
+			'mModuleDescriptionText': 'MA5608T的业务板包括以H805GPFD为代表的GPON接口板和以H801XGBD为代表的10G GPON接口板。
+			业务板和ONU配合，实现GPON及10G GPON接入业务。',
+			'mModuleDescriptionTitle': '业务板',
 			'mHasKeyPoint':'false',
 			'mKeyPointPath':['keypointlist/Cubekeypoint0','keypointlist/Cubekeypoint1','keypointlist/Cubekeypoint2','keypointlist/Cubekeypoint3','keypointlist/Cubekeypoint4','keypointlist/Cubekeypoint5'],
 			'mDesText':[
