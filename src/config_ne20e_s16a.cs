@@ -826,7 +826,7 @@ L/A: 连接/数据收发指示灯。 ',
             
 
 '电源模块': {'mModuleName': 'Power Module',
-                     'mModuleDescriptionText': 'The device uses two AC power modules working in 1+1 backup mode. ',
+                     'mModuleDescriptionText': 'The device uses two DC power modules working in 1+1 backup mode. ',
 			         'mModuleDescriptionTitle': 'Power Module', 
                      'mDesText':[
                                     'Input power interface.',
