@@ -84,10 +84,10 @@ public class config_osn1800i : JsonTestData {
 'mHasSubView': 'true',
 'mIsMenuView': 'true',
 			'mHasModuleDescriptionText':'true',
-			'mModuleDescriptionText': 'HOptiX OSN 9800是面向100G及超100G时代的新一代大容量、智能化、融合光与分组功能的OTN产品。
+			'mModuleDescriptionText': 'OptiX OSN 1800融合OTN及WDM特性，协助金融、政府、能源、教育、大企业等行业将各种类型的业务共享WDM网络资源，实现统一传送。
 
-			基于业界领先的T比特统一交换芯片，可灵活处理OTN/VC/PKT各类型颗粒。高集成度，模块化设计，支持100M~100GE任意业务接入，100G/400G/1T/2T大管道传送，并集成MPLS-TP功能，从容应对云时代数据流量的爆发式增长。',
-			'mModuleDescriptionTitle': 'OSN 9800 U32',
+同时，创新性地将ITU-T G.709 OTN 标准适配范围扩展至2M～100G全业务，全业务统一回传满足<element>“全</element>业务运营，简化网络结<element>构”</element>的需求。',
+			'mModuleDescriptionTitle': 'OSN 1800 I紧凑型',
 			'mHasKeyPoint':'false',
 			'mKeyPointPath':['keypointlist/Cubekeypoint0','keypointlist/Cubekeypoint1','keypointlist/Cubekeypoint2','keypointlist/Cubekeypoint3','keypointlist/Cubekeypoint4','keypointlist/Cubekeypoint5'],
 			'mDesText':[
@@ -124,12 +124,12 @@ public class config_osn1800i : JsonTestData {
 			'mHasSanreAnimation': 'false',
 			'mSanreAnimationPath': 'sanre',
 			'mIsOverviewInterface': 'true',
-			'mPopPointPath': ['keypointlist/Cubekeypoint6'],
-			'mPopModuleName': ['U401'],
-			'mPopAnimationPath': [],
+			'mPopPointPath': ['TNF2LTX/pop', 'TNF1ITL/pop'],
+			'mPopModuleName': ['TNF2LTX', 'TNF1ITL'],
+			'mPopAnimationPath': ['TNF2LTX', 'TNF1ITL'],
 			'mIsShowDownloadButton': 'true',
 			'mHasmModulePopButton': 'false',
-			'mBackPointPath': 'M201/pop_back',
+			'mBackPointPath': '',
 			'mIsCloseAr': 'false',
 			'mIsCloseTianping': 'true',
 			'mIsCloseCollect': 'false',
@@ -577,7 +577,11 @@ It applies ITU-T G.709 OTN standards to services at a 2 Mbit/s to 100 Gbit/s rat
 },
 
 
-		'业务板': {'mModuleName': 'Service Board'},
+		'业务板': {'mModuleName': 'Service Board',
+                         'mModuleDescriptionText': 'Integrating OTN and WDM features, the OSN 1800 implements unified transmission of various services from industries, such as finance, government, energy, education, and enterprise, to share WDM network resources.
+
+It applies ITU-T G.709 OTN standards to services at a 2 Mbit/s to 100 Gbit/s rate, meeting unified service backhaul requirements for all-service operation and simplified network structure.',
+			              'mModuleDescriptionTitle': 'OSN 1800 I Compact'},
 
 
 		'TNF2LTX': {
