@@ -82,9 +82,10 @@ public class config_osn1800iienhanced : JsonTestData
 'mHasSubView': 'true',
 'mIsMenuView': 'true',
 			'mHasModuleDescriptionText':'true',
-			'mModuleDescriptionText': 'HOptiX OSN 9800是面向100G及超100G时代的新一代大容量、智能化、融合光与分组功能的OTN产品。
-			基于业界领先的T比特统一交换芯片，可灵活处理OTN/VC/PKT各类型颗粒。高集成度，模块化设计，支持100M~100GE任意业务接入，100G/400G/1T/2T大管道传送，并集成MPLS-TP功能，从容应对云时代数据流量的爆发式增长。',
-			'mModuleDescriptionTitle': 'OSN 9800 U32',
+			'mModuleDescriptionText': 'OptiX OSN 1800 II增强型是新一代增强型多业务光传送平台。
+
+支持OTN/SDH/PKT统一交换功能，以太网、TDM、 OTN、专线等2M~100G全业务接入，并集成MPLS-TP功能，解决城域网络以下光纤资源不足的问题，为企业网、校园网、数据中心网络等提供了低成本、高能效的宽带多业务接入方案。',
+			'mModuleDescriptionTitle': 'OSN 1800 II增强型',
 			'mHasKeyPoint':'false',
 			'mKeyPointPath':[],
 			'mDesText':[],
