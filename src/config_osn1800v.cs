@@ -80,7 +80,7 @@ public class config_osn1800v : JsonTestData {
 'mIsMenuView': 'true',
 			'mHasModuleDescriptionText':'true',
 			'mModuleDescriptionText': '',
-			'mModuleDescriptionTitle': 'OSN 9800 U32',
+			'mModuleDescriptionTitle': 'OSN 1800 V',
 			'mHasKeyPoint':'false',
 			'mKeyPointPath':[],
 			'mDesText':[],
