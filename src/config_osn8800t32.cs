@@ -79,9 +79,10 @@ public class config_osn8800t32 : JsonTestData {
 'mHasSubView': 'true',
 'mIsMenuView': 'true',
 			'mHasModuleDescriptionText':'true',
-			'mModuleDescriptionText': 'HOptiX OSN 9800是面向100G及超100G时代的新一代大容量、智能化、融合光与分组功能的OTN产品。
-			基于业界领先的T比特统一交换芯片，可灵活处理OTN/VC/PKT各类型颗粒。高集成度，模块化设计，支持100M~100GE任意业务接入，100G/400G/1T/2T大管道传送，并集成MPLS-TP功能，从容应对云时代数据流量的爆发式增长。',
-			'mModuleDescriptionTitle': 'OSN 9800 U32',
+			'mModuleDescriptionText': 'OptiX  OSN 8800主要应用于电力、广电、交通等国家/省级干线或城域核心站点。
+
+以大容量OTN调度能力和长途波分特性为基本特征，集成了ROADM、T-bit电交叉、100M~100G全颗粒调度、光电联动智能、10G/ 40G/ 100G/ 200G、丰富的管理和保护等功能。为客户构建端到端OTN/WDM骨干传送解决方案，实现多业务、大容量、全透明的传输功能。',
+			'mModuleDescriptionTitle': 'OSN 8800 T32',
 			'mHasKeyPoint':'false',
 			'mKeyPointPath':['keypointlist/Cubekeypoint0','keypointlist/Cubekeypoint1','keypointlist/Cubekeypoint2','keypointlist/Cubekeypoint3','keypointlist/Cubekeypoint4','keypointlist/Cubekeypoint5'],
 			'mDesText':[
@@ -117,8 +118,8 @@ public class config_osn8800t32 : JsonTestData {
 			'mHasSanreAnimation': 'false',
 			'mSanreAnimationPath': 'sanre',
 			'mIsOverviewInterface': 'true',
-			'mPopPointPath': ['keypointlist/Cubekeypoint6'],
-			'mPopModuleName': ['U401'],
+			'mPopPointPath': ['poppointlist/Cubekeypoint0','poppointlist/Cubekeypoint1','poppointlist/Cubekeypoint2','poppointlist/Cubekeypoint3'],
+			'mPopModuleName': ['TN18LSC','TN51MCS0816','TN55TTX','TN11AST2'],
 			'mPopAnimationPath': [],
 			'mIsShowDownloadButton': 'true',
 			'mHasmModulePopButton': 'false',
