@@ -502,9 +502,9 @@ This board performs conversion between 10GE/40GE/100GE and OTU4/OTUC2 signals.',
 'Receives single-wavelength OTU4/OTUC2 signals from the optical demultiplexer unit or the optical add/drop multiplexer (OADM) unit.
 
 Transmits single-wavelength OTU4/OTUC2 signals to the optical multiplexer unit or the OADM unit. ', 
-'Receives 100GE(C1-C2), 40GE/4x10GE(C3-C5), 4x10GE(C7) service optical signals from client equipment.
+'Receives 100GE(C1-C2), 40GE/4x10GE(C3-C6), 4x10GE(C7) service optical signals from client equipment.
 
-Transmits 100GE(C1-C2), 40GE/4x10GE(C3-C5), 4x10GE(C7) service optical signals to the client equipment.'], 
+Transmits 100GE(C1-C2), 40GE/4x10GE(C3-C6), 4x10GE(C7) service optical signals to the client equipment.'], 
 
 'mKeyPointDesTitle':['IN/OUT (WDM-side optical port)', 'C1-C7 (Client-side optical port)']},
 		'电源模块': {'mModuleName': 'Power Supply', 
@@ -571,9 +571,9 @@ This board performs conversion between 10GE/40GE/100GE and OTU4/OTUC2 signals.',
 'Receives single-wavelength OTU4/OTUC2 signals from the optical demultiplexer unit or the optical add/drop multiplexer (OADM) unit.
 
 Transmits single-wavelength OTU4/OTUC2 signals to the optical multiplexer unit or the OADM unit. ', 
-'Receives 100GE(C1-C2), 40GE/4x10GE(C3-C5), 4x10GE(C7) service optical signals from client equipment.
+'Receives 100GE(C1-C2), 40GE/4x10GE(C3-C6), 4x10GE(C7) service optical signals from client equipment.
 
-Transmits 100GE(C1-C2), 40GE/4x10GE(C3-C5), 4x10GE(C7) service optical signals to the client equipment.'], 
+Transmits 100GE(C1-C2), 40GE/4x10GE(C3-C6), 4x10GE(C7) service optical signals to the client equipment.'], 
 
 'mKeyPointDesTitle':['IN/OUT (WDM-side optical port)', 'C1-C7 (Client-side optical port)']},
 		'电源模块': {'mModuleName': 'Power Supply', 
