@@ -1452,7 +1452,7 @@ The STM-1/4 port supports the LC SFP optical module/SAA straight female SFP elec
 			'mDesText':[
 'Transmits IF signals.',
 
-'Supports intra-board XPIC.
+'Supports inter-board XPIC.
 
 X-IN indicates the inlet of XPIC cancellation signals.
 
