@@ -172,27 +172,27 @@ public class ConfigdcnAR : MonoBehaviour
     }
 
     /// <summary>
-    /// Queries the current Android activity. The raw codes 1–3 map to 3, 4 maps to 5, and every
-    /// other code maps to 0. The callers only distinguish 0, 3 and 5.
+    /// Queries the current Android activity. The raw codes 1–3 map to STATUS_MOBILE, 4 maps to
+    /// STATUS_WIFI, and every other code maps to STATUS_NONETWORK.
     /// </summary>
     public int NetworkStatePlus()
     {
-        AndroidJavaClass a = new AndroidJavaClass(
+        AndroidJavaClass jc = new AndroidJavaClass(
             "com.unity3d.player.UnityPlayer");
-        AndroidJavaObject b = a.GetStatic<AndroidJavaObject>(
+        AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>(
             "currentActivity");
-        int c = b.Call<int>("netWorkDetailStatus");
+        int result = jo.Call<int>("netWorkDetailStatus");
 
-        if (c == 1 || c == 2 || c == 3)
+        if (result == 1 || result == 2 || result == 3)
         {
-            return 3;
+            return NetworkState.STATUS_MOBILE;
         }
-        else if (c == 4)
+        else if (result == 4)
         {
-            return 5;
+            return NetworkState.STATUS_WIFI;
         }
 
-        return 0;
+        return NetworkState.STATUS_NONETWORK;
     }
 
     /// <summary>
@@ -452,14 +452,15 @@ public class ConfigdcnAR : MonoBehaviour
                 }
 
                 // Download starts only when the package needs it and the mapped status is neither
-                // 0 nor 5. Status 3 asks for confirmation first. In every other case downLoadToTmp
-                // is called directly. Each NetworkStatePlus call queries the platform again.
+                // STATUS_NONETWORK nor STATUS_WIFI. STATUS_MOBILE asks for confirmation first. In
+                // every other case downLoadToTmp is called directly. Each NetworkStatePlus call
+                // queries the platform again.
                 if (FileManager.CreateInstance().checkIsNeedDownload(
                         dcnSingleProductInfo)
-                    && NetworkStatePlus() != 0
-                    && NetworkStatePlus() != 5)
+                    && NetworkStatePlus() != NetworkState.STATUS_NONETWORK
+                    && NetworkStatePlus() != NetworkState.STATUS_WIFI)
                 {
-                    if (NetworkStatePlus() != 3)
+                    if (NetworkStatePlus() != NetworkState.STATUS_MOBILE)
                     {
                         if (!FileManager.CreateInstance().downLoadToTmp(
                                 dcnSingleProductInfo))
