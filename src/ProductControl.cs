@@ -51,7 +51,7 @@ public class ProductControl : MonoBehaviour
     private GameObject enButton;
     private GameObject maskPanel;
     private GameObject maskIamge;
-    private bool mIsFinishLoad;
+    private bool mIsLoading;
     private GameObject chineseText;
     private GameObject englishText;
     private GameObject frenchButton;
@@ -571,7 +571,7 @@ public class ProductControl : MonoBehaviour
         maskPanel.SetActive(true);
         DBManager.getInstance().SetLocalLanguage(languageIndex);
         LanguageControl.onChClick();
-        mIsFinishLoad = true;
+        mIsLoading = true;
         GameObject panelButtonCoatgory = productPanel.transform.Find("ProductCategory/PanelButton:catogery/Viewport/Content").gameObject;
         panelButtonCoatgory.GetComponent<ButtonPanel>().RefreshButton();
         myfollowPanel.GetComponent<MyFollow>().RefreshMyFollow();
@@ -583,7 +583,7 @@ public class ProductControl : MonoBehaviour
     }
     private void DelayConfirmlanguageClick()
     {
-        mIsFinishLoad = false;
+        mIsLoading = false;
         maskPanel.SetActive(false);
         RecommendPanelControl.Instance.Initrecord();
         //aboutandhelp多语言适配
@@ -644,7 +644,7 @@ public class ProductControl : MonoBehaviour
     //播放加载时的动画
     void Update()
     {
-        if (mIsFinishLoad)
+        if (mIsLoading)
         {
             // Turns the spinner by -2 degrees each frame, so its speed depends on the frame rate.
             maskIamge.transform.localEulerAngles += new Vector3(0, 0, -2);
@@ -657,7 +657,7 @@ public class ProductControl : MonoBehaviour
 
         // The back key is ignored while iscanback is false, that is, while the cache dialog or its
         // progress panel is open.
-        if (Input.GetKeyDown(KeyCode.Escape) && iscanback==true && !mIsFinishLoad)
+        if (Input.GetKeyDown(KeyCode.Escape) && iscanback==true && !mIsLoading)
         {
             Closepanel();
         }
