@@ -1764,10 +1764,9 @@ public class ConfigParse : MonoBehaviour {
 	/// Each press toggles play, and play always restarts from the first view.
 	/// </summary>
 	private void onPlayClick(GameObject obj) {
-		if (mPlayTween != null && mPlayTween.IsActive ()) {
+		if (mPlayTween != null) {
 			mPlayTween.Kill ();
 		}
-		mPlayTween = null;
 		this.mCurrentIndex = 0;
 		this.mIsStartPlay = !mIsStartPlay;
 		mTopTouchPanel.SetActive (false);

@@ -59,11 +59,6 @@ namespace DG.Tweening
             killed = true;
         }
 
-        public bool IsActive()
-        {
-            return !done && !killed;
-        }
-
         public void Complete()
         {
             Goto(duration);
