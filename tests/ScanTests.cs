@@ -54,7 +54,10 @@ public class ScanTests
         {
             string data = HostRun.NewData();
             string output = HostRun.App(data, ToMainUI("btnCarrier")
-                + "click btn:ar\nwait 0.5\nmarker ProductVuMark 217\nwait 0.2\nshow AlroRex(Clone)\nwait 1.5\nmarker ProductVuMark 217\nwait 0.2\nshow AlroRex(Clone)", "", server.Url);
+                + "click btn:ar\nwait 0.5\nmarker ProductVuMark 217\nwait 0.2\nshow AlroRex(Clone)\nwait 1.5\n"
+                // A VuMark id that is not listed opens nothing and scanning starts again.
+                + "marker ProductVuMark 999\nwait 2\nmarker ProductVuMark 217\nwait 0.2\nshow AlroRex(Clone)", "", server.Url);
+            Assert.DoesNotContain("Exception", output);
             int shown = output.IndexOf("AlroRex(Clone)\n  Canvas\n"), loaded = output.IndexOf("Loaded scene SingleProduct");
             Assert.True(shown > 0 && loaded > shown);
             Assert.Equal(shown, output.LastIndexOf("AlroRex(Clone)\n  Canvas\n"));

@@ -137,9 +137,7 @@ public class VumarkScanHandler : MonoBehaviour, ITrackableEventHandler
                 // The list is parsed again on every detection.
                 JsonData jd = JsonMapper.ToObject(VumarkJsonList.strVumarkJsonList);
                 
-                // An id with no entry in `VumarkJsonList` fails here before the `IsString` check
-                // runs.
-                if (jd[id].IsString)
+                if (jd.Keys.Contains(id) && jd[id].IsString)
                 {
                     string proKey=jd[id].ToString();
                     
@@ -164,7 +162,16 @@ public class VumarkScanHandler : MonoBehaviour, ITrackableEventHandler
                         ConfigParse.LoadSingleProductInterface(entity);
                     }
                 }                
-
+                else
+                {
+                    // An id with no entry in `VumarkJsonList` opens nothing, so scanning starts again.
+                    ARScanControler.CreatInstance().VofuriaStartScan();
+                }
+            }
+            else
+            {
+                // No active VuMark was found: scanning starts again too.
+                ARScanControler.CreatInstance().VofuriaStartScan();
             }
         }     
         

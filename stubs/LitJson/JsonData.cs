@@ -49,6 +49,16 @@ namespace LitJson
             }
         }
 
+        /// <summary>The keys of an object.</summary>
+        public ICollection<string> Keys
+        {
+            get
+            {
+                if (kind != Kind.Object) throw new InvalidOperationException("JsonData is not an object");
+                return map.Keys;
+            }
+        }
+
         /// <summary>The value under the key, or null when the object has no such key.</summary>
         public JsonData this[string key]
         {
