@@ -239,10 +239,13 @@ public class FeedBack : MonoBehaviour
 
     IEnumerator AsynLogin(string strUserName, string strPassword)
     {
-        string _requestString = Server.Address("https://portal.example/sso/login.do?actionFlag=loginAuthenticate&uid=")
-            + WWW.EscapeURL(strUserName) + "&password=" + WWW.EscapeURL(strPassword);
+        string _requestString = Server.Address("https://portal.example/sso/login.do?actionFlag=loginAuthenticate");
+        // The user name and password go in the posted form, not in the address, which logs keep.
+        WWWForm form = new WWWForm();
+        form.AddField("uid", strUserName);
+        form.AddField("password", strPassword);
         Debug.Log("Login request: uid=" + strUserName);
-        WWW www = new WWW(_requestString);
+        WWW www = new WWW(_requestString, form);
         yield return www;
         if (!string.IsNullOrEmpty(www.error))
         {
