@@ -156,7 +156,7 @@ public class NetworkManager : MonoBehaviour
 
 	public static NetworkManager CreateInstance()
 	{
-		if(null == netManager) { netManager =  new NetworkManager();} 
+		if(null == netManager) { netManager = new GameObject("NetworkManager").AddComponent<NetworkManager>();} 
 		return netManager;
 	}
 
@@ -303,7 +303,7 @@ public class NetworkManager : MonoBehaviour
             Debug.LogException(ex);
             if (myABRequestState.m_request != null)
             {
-                HttpWebResponse httpResponse = (HttpWebResponse)myABRequestState.m_request.GetResponse();
+                HttpWebResponse httpResponse = myABRequestState.m_response;
                 if (httpResponse != null)
                 {
                     if (httpResponse.GetResponseStream() != null)
