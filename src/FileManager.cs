@@ -558,9 +558,8 @@ public class FileManager : MonoBehaviour {
                         if (fullPath != string.Empty)
                         {
                             hasValidFile = true;
+                            break;
                         }
-                        //不管是否包含在这个目录里面了 都直接跳出这个循环
-                        break;
                     }
                 }
             }

@@ -35,6 +35,15 @@ public class ViewerTests
         Assert.Equal(5, Regex.Matches(output, "      keypoint:Button\\(Clone\\)\n").Count);
         Assert.EndsWith("LoadAnimation\nApplication.Quit\n", output);
         Assert.True(File.Exists(Path.Combine(data, "cache/offline_package/single_product/MA5671/MA5671.unity3d")));
+
+        // Deleted from My Downloads, a package of one language opens again from the files the first view left in tmp.
+        const string OpenOSN902 = "click OSN902 数据中心互联波分平台\nwait 3\n";
+        using (var server = new HostRun.Server())
+            output = HostRun.App(HostRun.NewData(), "wait 2.5\ntoggle btnCarrier on\ntoggle StopPromptTog on\nclick btnGo\nwait 2\n" + OpenOSN902
+                + "key Escape\nwait 2\nclick btn:geren\nclick myDownloads\nwait 0.3\nclick Btn:Downloaded\nclick Btn:Edit\nclick ChooseAll\nclick Btn:Del\n"
+                + "wait 0.2\nkey Escape\nwait 1\nkey Escape\nwait 1\n" + OpenOSN902, "", server.Url);
+        Assert.Equal(3, output.Split("Loaded scene SingleProduct").Length);
+        Assert.Single(Regex.Matches(output, "StartDownloadAssetBundle"));
     }
 
     [Fact]
