@@ -774,6 +774,8 @@ public class FileManager : MonoBehaviour {
 			//set down flag;
 			ProductInfo.ProductFileInfo fileInfo = new ProductInfo.ProductFileInfo();
 			fileInfo.idFile = info.id;
+			DBManager.getInstance().MarkProFileDownload(fileInfo,true);
+			// Only a marked product's bundle path is looked up in offline_package, so the row is written again with it.
             fileInfo.file_assetbundle_patch = getAssetsBundlePath(info);
 			DBManager.getInstance().MarkProFileDownload(fileInfo,true);
 		}

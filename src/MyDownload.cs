@@ -1121,6 +1121,8 @@ public class MyDownload : MonoBehaviour
                     
                 ProductInfo.ProductFileInfo programFile = new ProductInfo.ProductFileInfo();
                 programFile.idFile = MapUnDownloadUI[pro.id].proInfo.id;
+                DBManager.getInstance().MarkProFileDownload(programFile, true);
+                // Only a marked product's bundle path is looked up in offline_package, so the row is written again with it.
                 programFile.file_assetbundle_patch = FileManager.CreateInstance().getAssetsBundlePath(MapUnDownloadUI[pro.id].proInfo);
                 DBManager.getInstance().MarkProFileDownload(programFile, true);
                 MapUnDownloadUI[pro.id].proInfo.is_update = 0;

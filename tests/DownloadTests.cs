@@ -56,6 +56,7 @@ public class DownloadTests
                 Array.ConvertAll(Directory.GetFiles(Offline(data, "MA5620")), Path.GetFileName).Order(StringComparer.Ordinal).ToArray());
             Assert.True(File.Exists(Offline(data, "MA5671/MA5671.unity3d")));
             Assert.Equal("2002,2003", Downloaded(data));
+            Assert.Equal("file://" + Offline(data, "MA5671/MA5671.unity3d"), LaunchTests.Sql(data, "SELECT file_assetbundle_patch FROM t_file_info WHERE id = 2002"));
         }
     }
 

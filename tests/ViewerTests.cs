@@ -35,6 +35,7 @@ public class ViewerTests
         Assert.Equal(5, Regex.Matches(output, "      keypoint:Button\\(Clone\\)\n").Count);
         Assert.EndsWith("LoadAnimation\nApplication.Quit\n", output);
         Assert.True(File.Exists(Path.Combine(data, "cache/offline_package/single_product/MA5671/MA5671.unity3d")));
+        Assert.Equal("file://" + Path.Combine(data, "cache/offline_package/single_product/MA5671/MA5671.unity3d"), LaunchTests.Sql(data, "SELECT file_assetbundle_patch FROM t_file_info"));
 
         // Deleted from My Downloads, a package of one language opens again from the files the first view left in tmp.
         const string OpenOSN902 = "click OSN902 数据中心互联波分平台\nwait 3\n";
