@@ -101,6 +101,12 @@ public class ViewerTests
         string ma = BuiltIn("config_ma5671", "show productInfo:Panel\nshow especialandvalue:Panel", "--language English");
         Assert.Contains("moduleDes:Text \"MA5671 (4GE, PoE) is an indoor optical network unit (ONU) for enterprise users.", ma);
         Assert.Contains("<size=60>● Supports PoE, resolving difficulties in power installation and routing for terminal devices.</size>", ma);
+
+        string odu = BuiltIn("config_RTN950A2", "click dropdown:Button\nclick ODU\nwait 0.2\nclick XMC-3 ODU\nwait 0.5\nshow XMC-3:Panel/moduleDes:Image\n"
+            + "wait 4\nclick dropdown:Button\nclick ODU\nwait 0.2\nclick XMC-3W ODU\nwait 0.5\nshow XMC-3W:Panel/moduleDes:Image");
+        Assert.Contains("moduleDes:Text \"XMC-3 ODU是RTN 950A的室外单元", odu);
+        Assert.Contains("name:Text \"<color=#ff0000>XMC-3 ODU：</color>\"", odu);
+        Assert.Contains("name:Text \"<color=#ff0000>XMC-3W ODU：</color>\"", odu);
     }
 
     [Fact]
