@@ -295,7 +295,7 @@ USB OFL: 预留。'
 			'mIndex':'5',
 'mHasSubView': 'true',
 'mIsMenuView': 'true',
-			'mHasModuleDescriptionText':'true',
+			'mHasModuleDescriptionText':'false',
 			'mModuleDescriptionText': 'HOptiX OSN 9800是面向100G及超100G时代的新一代大容量、智能化、融合光与分组功能的OTN产品。
 			基于业界领先的T比特统一交换芯片，可灵活处理OTN/VC/PKT各类型颗粒。高集成度，模块化设计，支持100M~100GE任意业务接入，100G/400G/1T/2T大管道传送，并集成MPLS-TP功能，从容应对云时代数据流量的爆发式增长。',
 			'mModuleDescriptionTitle': 'OSN 9800 U32',
